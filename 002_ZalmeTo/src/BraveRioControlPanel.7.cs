@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 
 
-using MPControls;
 
 using ZendaLio;
 

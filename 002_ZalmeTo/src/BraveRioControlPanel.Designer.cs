@@ -2,10 +2,6 @@ namespace ZalmeTo
 {
     public partial class BraveRioControlPanel : System.Windows.Forms.UserControl, ILanguage
     {
-        /// <summary> 
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         #region 组件设计器生成的代码
 
         /// <summary> 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ZendaLio;
 using ZalmeTo._01_UIComponents;
-using ZalmeTo.CameraFeatures;
 
 namespace ZalmeTo
 {

@@ -783,7 +783,7 @@ namespace ZalmeTo
         /// resolution, with no overlays. The outputs are sized even when there is no data, but left
         /// null.
         /// </summary>
-        public unsafe void ExportAllBMP(out string[] FileNames,out Bitmap[] ResultBmp, PixelFormat format = PixelFormat.Format24bppRgb) 
+        public unsafe void ExportAllBMP(ref string[] FileNames,ref Bitmap[] ResultBmp, PixelFormat format = PixelFormat.Format24bppRgb) 
         {
              int iw = LastDisplayData.FrameInfo.DataInfo.XPixResolution;
             int ih = LastDisplayData.FrameInfo.DataInfo.YPixResolution;

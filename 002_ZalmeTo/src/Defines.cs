@@ -56,6 +56,11 @@ namespace ZalmeTo
         /// 当前图像不需要可编辑控件。
         /// </summary>
         NOTREQUIRED = 0x2,
+
+        /// <summary>
+        /// 上一次取消请求仍在等待后台任务结束。
+        /// </summary>
+        CancellationPending = 0x3,
     }
 
 

@@ -157,6 +157,9 @@ namespace ZalmeTo
             {
                 if (_bgWorker.IsBusy)
                 {
+                    // A cancel was already requested and the task has not stopped yet.
+                    if (_bgWorker.CancellationPending)
+                        return LoadingControlCancelState.CancellationPending;
                     TaskName = "";
                     // This only requests cancellation. The task must poll CancellationPending and
                     // stop by itself, while TaskCancelled is raised right away without waiting for

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CAST;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing;

@@ -1178,7 +1178,7 @@ namespace ZendaLio
         /// <returns> 
         /// True if data acquired successfully, else false.
         /// </returns>
-        public bool SnapUnmanaged(bool SoftwareTrigger, out DataFormatType DataFormat, out UnmanagedDataFrameStruct Data, UInt32 TimeOutMS)
+        public bool SnapUnmanaged(bool SoftwareTrigger, ref DataFormatType DataFormat, ref UnmanagedDataFrameStruct Data, UInt32 TimeOutMS)
         {
             // DataFormat and Data are only meaningful when this is true. The frame's section
             // pointers refer to native memory, and nothing here copies them into managed arrays.
@@ -1386,12 +1386,13 @@ namespace ZendaLio
 
         /// <summary>
         /// Encodes the path as UTF-8, so non-ANSI characters in the path survive.
-        /// Encoding.UTF8.GetBytes adds no terminator, and an empty name gives a zero-length array.
+        /// A terminating zero byte is appended, so the native side finds the end of the name; an
+        /// empty name gives the single byte 00.
         /// </summary>
         unsafe private static byte BraveRio_LoadDeviceSettingsFromFile(IntPtr pIMPHdc, string fileName)
         {
-            // For example, "a.bin" gives the 5 bytes 61 2E 62 69 6E, with nothing after them.
-            byte[] data = Encoding.UTF8.GetBytes(fileName);
+            // For example, "a.bin" gives the 6 bytes 61 2E 62 69 6E 00.
+            byte[] data = Encoding.UTF8.GetBytes(fileName + "\0");
 
             if (Environment.Is64BitProcess)
                 return BraveRio_LoadDeviceSettingsFromFile_x64(pIMPHdc, data);
@@ -1414,7 +1415,7 @@ namespace ZendaLio
         /// </summary>
         unsafe private static byte BraveRio_SaveDeviceSettingsToFile(IntPtr pIMPHdc, string fileName)
         {
-            byte[] data = Encoding.UTF8.GetBytes(fileName);
+            byte[] data = Encoding.UTF8.GetBytes(fileName + "\0");
 
             if (Environment.Is64BitProcess)
                 return BraveRio_SaveDeviceSettingsToFile_x64(pIMPHdc, data);
@@ -3810,10 +3811,10 @@ namespace ZendaLio
         }
 
         /// <summary>
-        /// Returns false on failure instead of throwing. Calibration is still assigned by the out
+        /// Returns false on failure instead of throwing. Calibration is still assigned by the ref
         /// parameter, so check the result before using it.
         /// </summary>
-        public bool SetCalibParmsForLightFromAngle(float FastModeAngle0, float StdModeAngle0, float Slant, out CalibrationStructType Calibration)
+        public bool SetCalibParmsForLightFromAngle(float FastModeAngle0, float StdModeAngle0, float Slant, ref CalibrationStructType Calibration)
         {
             return (BraveRio_SetCalibParmsForLightFromAngle(m_SizectorS_Instance, FastModeAngle0, StdModeAngle0, Slant, out Calibration) != 0);
         }

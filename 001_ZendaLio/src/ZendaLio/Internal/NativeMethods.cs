@@ -383,8 +383,8 @@ namespace ZendaLio.Internal
         // WinGradient 方法封装
         internal static void LoadWinGradientParam(string fileName, ref WinGradientParamStruct param)
         {
-            var bytes = System.Text.Encoding.UTF8.GetBytes(fileName);
-            // The name goes to the native side as raw UTF-8 bytes with no terminating zero
+            var bytes = System.Text.Encoding.UTF8.GetBytes(fileName + "\0");
+            // The name goes to the native side as raw UTF-8 bytes with a terminating zero
             // appended by this code, so the byte array is passed as-is; the string marshaler is
             // not used here, unlike the defect-list load and save below.
             int result = Environment.Is64BitProcess
@@ -397,7 +397,7 @@ namespace ZendaLio.Internal
 
         internal static void SaveWinGradientParam(string fileName, ref WinGradientParamStruct param)
         {
-            var bytes = System.Text.Encoding.UTF8.GetBytes(fileName);
+            var bytes = System.Text.Encoding.UTF8.GetBytes(fileName + "\0");
             int result = Environment.Is64BitProcess
                 ? SaveWinGradientParam_x64(bytes, ref param)
                 : SaveWinGradientParam_x86(bytes, ref param);

@@ -9,18 +9,9 @@ using LorbeVan.Core;
 using LorbeVan.Core.Extention;
 using ZalmeTo;
 using ZalmeTo._01_UIComponents;
-using ZalmeTo._03_BasicBaseClass;
-using ZendaLio._01_DataType.Configuration;
-using ZendaLio._01_DataType.Configuration.ExperimnetConfigurationInfo;
-using ZendaLio.MPDevice.PhotoStimulator;
-using ZendaLio._10_Services.Message;
-using ZalmeTo._04_Wizard;
 using System.Threading.Tasks;
 using System.Globalization;
-using LorbeVan.HamburgerControls;
 using Newtonsoft.Json.Linq;
-using ZalmeTo._12_VideoControlCenter;
-using _03_MpEventArgs;
 
 namespace LorbeVan.WizardWindows.RinglightSettingPages
 {
