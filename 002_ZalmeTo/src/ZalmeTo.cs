@@ -398,7 +398,9 @@ namespace ZalmeTo
         protected override void OnLayout(LayoutEventArgs e)
         {
             int nLeftWidth = 210;
-            Control gridView = Controls[2];
+            // Mono's PropertyGrid lays out other children and has no MoveSplitterTo: it keeps its own splitter.
+            Control gridView = Controls.Count > 2 ? Controls[2] : null;
+            if (gridView != null && gridView.GetType().GetMethod("MoveSplitterTo", BindingFlags.NonPublic | BindingFlags.Instance) != null)
             gridView.GetType().InvokeMember(
                "MoveSplitterTo",
                BindingFlags.NonPublic |

@@ -76,7 +76,8 @@ namespace LorbeVan.ToolWindows
 
         private unsafe void DetectFromFrameBtn_Click(object sender, EventArgs e)
         {
-            ManagedDataFrameStruct dataFrame = mainFrm.DataController.LastFrame.DataFrame;
+            CombinedDataFrameType lastFrame = mainFrm.DataController.LastFrame;
+            ManagedDataFrameStruct dataFrame = lastFrame.DataFrame;
             if (dataFrame.Data == null)
             {
                 MessageBox.Show(MPLanguage.Translate("No frame is shown."));

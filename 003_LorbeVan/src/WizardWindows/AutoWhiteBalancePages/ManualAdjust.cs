@@ -53,6 +53,8 @@ namespace LorbeVan.WizardWindows.AutoWhiteBalancePages
                 int channel = param.Key;
                 LightParamInfo info = param.Value;
                 MPFloatSettingItem item = new MPFloatSettingItem();
+                // Its docked children give no preferred size, so the flow panel needs a fixed one.
+                item.AutoSize = false;
                 item.BackColor = System.Drawing.Color.FromArgb(217, 217, 217);
                 item.Font = new System.Drawing.Font("微软雅黑", 9F);
                 item.LabelText = MPLanguage.Translate(info.Text);
