@@ -585,7 +585,10 @@ namespace ZalmeTo
 
         private void MPFloatValidationTextBox_SizeChanged(object sender, EventArgs e)
         {
-            Height = Tbx.Height;
+            // A box docked to fill takes its parent's height; forcing it back made the layout run
+            // without end under Mono.
+            if (Dock != DockStyle.Fill)
+                Height = Tbx.Height;
         }
 
         public event EventHandler Click;
