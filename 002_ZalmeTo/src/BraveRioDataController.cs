@@ -222,9 +222,11 @@ namespace ZalmeTo
             try
             {
                 FileList = Directory.GetFiles(FolderPath, "*.mphdcdat");
+                // Mono lists files in directory order, not sorted by name as NTFS does.
+                Array.Sort(FileList, StringComparer.Ordinal);
                 for (I = 0; I < FileList.Length; I++)
                 {
-                    String[] Spts = FileList[I].Split('\\');
+                    String[] Spts = FileList[I].Split('\\', '/'); // '/' for Mono paths
                     // Recovers the display name by dropping the extension and everything from the
                     // first separator character.
                     FileName = (Spts[Spts.Length - 1].Replace(".mphdcdat", "").Split(TimePreStr[0])).FirstOrDefault();

@@ -934,7 +934,8 @@ namespace LorbeVan
                 string outputTimeIndex = "#" + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss-ffff");
                 for (int i = 0; i < filenames.Length; i++)
                 {
-                    allBitmaps[i].Save(folderDlg.SelectedPath + @"\" + filenames[i] + outputTimeIndex + "." + imageFormat.ToString().ToLower(), imageFormat);
+                    // libgdiplus (Mono) does not map '\' in paths, so the platform separator is used.
+                    allBitmaps[i].Save(folderDlg.SelectedPath + System.IO.Path.DirectorySeparatorChar + filenames[i] + outputTimeIndex + "." + imageFormat.ToString().ToLower(), imageFormat);
                 }
 
             }
