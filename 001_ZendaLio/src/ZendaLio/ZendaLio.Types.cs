@@ -194,7 +194,6 @@ namespace ZendaLio
 		Normal_X_Plus_Y = 26,
 		Normal_X_Square_Plus_Y_Square = 27,
 		Reflectance = 28,
-		Peak100AmpForFringe = 29,
 		GRAY_D_COMBINED_8B = 30,
 		GRAY_S_COMBINED_12B = 31,
 		GRAY_L_COMBINED_16B = 32,
@@ -205,6 +204,10 @@ namespace ZendaLio
 		Diff = 37,
 		Median = 38,
 		Normalized = 39,
+		/// <summary>
+		/// The photometric normalized maximum (UniMax) plane that the Pht. Angle wizard shows.
+		/// </summary>
+		Peak100AmpForFringe = Normalized,
 
 		CombinedRGBLight = 256,
 		CombinedARGBTexture = 257,

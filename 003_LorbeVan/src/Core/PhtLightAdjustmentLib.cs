@@ -22,6 +22,8 @@ namespace LorbeVan.Core
                 Mode = WorkingModeType.BraveRio_Mode_Color3D,
                 IsRaw = 0,
             };
+            // SlantAdvanced显示的归一化最大值(UniMax, 位10)通道
+            newSettings.PhotometricSettings.OutputSetting.OutputChannelEnable |= 1 << 10;
             newSettings.BasicSettings.TriggerSource = TriggerSourceType.Command;
             newSettings.BasicSettings.HoldState = (byte)MPDeviceState.OPERATIONAL;
             Device.Settings = newSettings;
