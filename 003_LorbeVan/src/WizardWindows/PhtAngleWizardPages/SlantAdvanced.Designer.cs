@@ -229,9 +229,10 @@ namespace LorbeVan.WizardWindows.PhtAngleWizardPages
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tableLayoutPanel2.Controls.Add(this.lblDefaultEffect, 0, 1);
-            this.tableLayoutPanel2.Controls.Add(this.lblRealtimeEffect, 0, 1);
+            // Mono stacks controls given an occupied cell; column 1 is where .NET moves them.
+            this.tableLayoutPanel2.Controls.Add(this.lblRealtimeEffect, 1, 1);
             this.tableLayoutPanel2.Controls.Add(this.mpDisplayer2D1, 0, 0);
-            this.tableLayoutPanel2.Controls.Add(this.mpDisplayer2D2, 0, 0);
+            this.tableLayoutPanel2.Controls.Add(this.mpDisplayer2D2, 1, 0);
             this.tableLayoutPanel2.Location = new System.Drawing.Point(34, 68);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tableLayoutPanel2.RowCount = 2;
