@@ -365,6 +365,7 @@ typedef struct {
     int InitRequest;                    /* 1: go through init again, 2: reconnect first */
     int PendingSoftware;
     int PendingHardware;
+    int InCallback;                     /* the worker is in the host's frame callbacks */
 
     DeviceInfoStructType Info;
     SettingsStructType Settings;
@@ -1138,6 +1139,13 @@ static uint8_t *NextBuffer(Device *d, size_t Size)
 }
 
 /* One capture: exposure, transfer, frame to the head-pack and data callbacks. */
+/* Held, or waiting for a trigger with none pending: nothing left to capture. Call with Lock held. */
+static int Idle(const Device *d)
+{
+    return (d->Settings.BasicSettings.TriggerSource != TRIGGER_AT || d->Settings.BasicSettings.HoldState)
+           && !d->PendingSoftware && !d->PendingHardware;
+}
+
 static void Capture(Device *d, int Source)
 {
     FrameCtx *f = (FrameCtx *)calloc(1, sizeof(FrameCtx));
@@ -1150,7 +1158,7 @@ static void Capture(Device *d, int Source)
     uint8_t *Buffer;
     size_t Size;
     struct timeval tv;
-    int i;
+    int i, Ready;
 
     if (!f)
         return;
@@ -1213,8 +1221,14 @@ static void Capture(Device *d, int Source)
     pthread_cond_broadcast(&d->Cond);  /* Snap waiters take the frame before the callbacks run */
     HpCb = d->HeadPackCb;
     DataCb = d->DataCb;
+    Ready = Idle(d);
+    d->InCallback = 1;
     pthread_mutex_unlock(&d->Lock);
     free(f);
+    /* the frame has left the device: with nothing more to capture it stands by while the host's
+     * callbacks run, as the host may wait for stand by while they wait for it */
+    if (Ready)
+        SetState(d, STATE_READY);
 
     Log(d, LOG_DETAIL, LOG_INFO, T_RECIEVE_DATA, "Frame %u received, %d x %d x %d",
         (unsigned)Frame.FrameInfo.DataInfo.TSN.SN, Frame.FrameInfo.DataInfo.XPixResolution,
@@ -1226,6 +1240,9 @@ static void Capture(Device *d, int Source)
         DataCb(DATA_FORMAT_IMAGE2D, Frame);
         Log(d, LOG_DETAIL, LOG_SUCCESS, T_DATA_CALLBACK_EXIT, "Data callback exit");
     }
+    pthread_mutex_lock(&d->Lock);
+    d->InCallback = 0;
+    pthread_mutex_unlock(&d->Lock);
     Log(d, LOG_DETAIL, LOG_SUCCESS, T_COMMIT_DATA, "Frame %u committed", (unsigned)Frame.FrameInfo.DataInfo.TSN.SN);
 }
 
@@ -1331,12 +1348,17 @@ static void CheckHardwareTrigger(Device *d, const SettingsStructType *New)
 /* Stores new settings and wakes the worker. */
 static void StoreSettings(Device *d, const SettingsStructType *New)
 {
+    int Ready;
     pthread_mutex_lock(&d->Lock);
     CheckHardwareTrigger(d, New);
     d->Settings = *New;
     d->DetectionMode = 0;
+    /* held while the host handles the last frame: the device stands by now, not when that returns */
+    Ready = d->InCallback && Idle(d) && GetState(d) != STATE_READY;
     pthread_cond_broadcast(&d->Cond);
     pthread_mutex_unlock(&d->Lock);
+    if (Ready)
+        SetState(d, STATE_READY);
 }
 
 /* ---------------------------------------------------------------------------------------------
