@@ -203,7 +203,8 @@ namespace ZalmeTo
                 String TimeStr = TimePreStr+DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss-ffff");
                 for (int i = 0; i < DataItemList.Count; i++)
                 {
-                    String FilePath = FolderPath + "\\" + DataItemList[i].DisplayName + TimeStr + ".mphdcdat";
+                    // The platform separator, so the files land in the folder without MONO_IOMAP.
+                    String FilePath = FolderPath + Path.DirectorySeparatorChar + DataItemList[i].DisplayName + TimeStr + ".mphdcdat";
                     // Stops marking success after any failed file but still tries the rest; an
                     // exception returns false with earlier files already written.
                     retComplete&=DataItemList[i].CombinedDataFrame.DataFrame.SaveDataFrame(FilePath, (byte)(DataItemList[i].CombinedDataFrame.SettingsExist ? 1 : 0), DataItemList[i].CombinedDataFrame.Settings);
