@@ -389,6 +389,7 @@ typedef struct {
     int RingNext;
     uint64_t CaptureStarted;            /* id of the last capture begun */
     uint64_t CaptureDone;               /* id of the last frame delivered */
+    int Delivering;                     /* the worker is in the frame callbacks */
     UnmanagedDataFrameStruct LastFrame;
 } Device;
 
@@ -1213,6 +1214,7 @@ static void Capture(Device *d, int Source)
     pthread_cond_broadcast(&d->Cond);  /* Snap waiters take the frame before the callbacks run */
     HpCb = d->HeadPackCb;
     DataCb = d->DataCb;
+    d->Delivering = 1;
     pthread_mutex_unlock(&d->Lock);
     free(f);
 
@@ -1226,6 +1228,9 @@ static void Capture(Device *d, int Source)
         DataCb(DATA_FORMAT_IMAGE2D, Frame);
         Log(d, LOG_DETAIL, LOG_SUCCESS, T_DATA_CALLBACK_EXIT, "Data callback exit");
     }
+    pthread_mutex_lock(&d->Lock);
+    d->Delivering = 0;
+    pthread_mutex_unlock(&d->Lock);
     Log(d, LOG_DETAIL, LOG_SUCCESS, T_COMMIT_DATA, "Frame %u committed", (unsigned)Frame.FrameInfo.DataInfo.TSN.SN);
 }
 
@@ -1526,7 +1531,17 @@ EXPORT void BraveRio_SetAutoReconnect(void *h, int32_t AutoReconnect)
 EXPORT int32_t BraveRio_GetDeviceState(void *h)
 {
     Device *d = (Device *)h;
-    return d ? GetState(d) : STATE_CLOSED;
+    int32_t State;
+    if (!d) return STATE_CLOSED;
+    pthread_mutex_lock(&d->Lock);
+    State = GetState(d);
+    /* Once a frame is out the device idles (held, or waiting for a trigger) even while the host
+     * is still in its data callback, e.g. one that waits for the UI thread polling this state. */
+    if (d->Delivering && !d->PendingSoftware && !d->PendingHardware
+        && (d->Settings.BasicSettings.TriggerSource != TRIGGER_AT || d->Settings.BasicSettings.HoldState))
+        State = STATE_READY;
+    pthread_mutex_unlock(&d->Lock);
+    return State;
 }
 
 static uint8_t OpenBySerial(Device *d, const char *Serial)
