@@ -62,6 +62,7 @@ namespace LorbeVan
             this.FullScreenMnt = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.calculateCalibParmsForLightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.autoWhiteBalanceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.detectDefectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.languageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chineseMnt = new System.Windows.Forms.ToolStripMenuItem();
@@ -337,6 +338,7 @@ namespace LorbeVan
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.calculateCalibParmsForLightToolStripMenuItem,
+            this.autoWhiteBalanceToolStripMenuItem,
             this.detectDefectToolStripMenuItem,
             this.FFCToolStripMenuItem});
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
@@ -349,6 +351,13 @@ namespace LorbeVan
             this.calculateCalibParmsForLightToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
             this.calculateCalibParmsForLightToolStripMenuItem.Text = "Set CalibParms For Light";
             this.calculateCalibParmsForLightToolStripMenuItem.Click += new System.EventHandler(this.SetCalibParmsForLightToolStripMenuItem_Click);
+            // 
+            // autoWhiteBalanceToolStripMenuItem
+            // 
+            this.autoWhiteBalanceToolStripMenuItem.Name = "autoWhiteBalanceToolStripMenuItem";
+            this.autoWhiteBalanceToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
+            this.autoWhiteBalanceToolStripMenuItem.Text = "Auto White Balance";
+            this.autoWhiteBalanceToolStripMenuItem.Click += new System.EventHandler(this.AutoWhiteBalanceToolStripMenuItem_Click);
             // 
             // detectDefectToolStripMenuItem
             // 
@@ -583,6 +592,7 @@ namespace LorbeVan
         private System.Windows.Forms.ToolStripMenuItem LoadFilesToBufferedData;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem calculateCalibParmsForLightToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem autoWhiteBalanceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem bmpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pngToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem jpegToolStripMenuItem;

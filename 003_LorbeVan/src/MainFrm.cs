@@ -1242,7 +1242,7 @@ namespace LorbeVan
             closeToolStripMenuItem.Text = MPLanguage.Translate("Close");
             toolsToolStripMenuItem.Text = MPLanguage.Translate("Tools");
             calculateCalibParmsForLightToolStripMenuItem.Text = MPLanguage.Translate("Set CalibParms For Light");
-            autoWhiteBalanceToolStripMenuItem1.Text = MPLanguage.Translate("Auto White Balance");
+            autoWhiteBalanceToolStripMenuItem.Text = MPLanguage.Translate("Auto White Balance");
             languageToolStripMenuItem.Text = MPLanguage.Translate("Language");
             helpToolStripMenuItem.Text = MPLanguage.Translate("Help");
             settingWizardsToolStripMenuItem.Text = MPLanguage.Translate("Settings Wizards");
