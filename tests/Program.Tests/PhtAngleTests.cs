@@ -24,7 +24,7 @@ namespace Program.Tests
             {
                 BraveRio device = host.Device;
                 CalibrationStructType first = device.Calibration;
-                RunHandler(host, "phtAngleWizardToolStripMenuItem_Click");
+                IAsyncResult shown = RunHandler(host, "phtAngleWizardToolStripMenuItem_Click");
                 PhtAngleWizard wizard = WaitFor(host, () => Application.OpenForms.OfType<PhtAngleWizard>().FirstOrDefault());
 
                 // Next leads to SlantAdvanced, whose snap shows the default and current slant side by side.
@@ -43,7 +43,7 @@ namespace Program.Tests
                 host.Do(() => wizard.WizardCancelBtn_Click(wizard, new CancelEventArgs(true)));
                 Assert.Equal(first, device.Calibration);
                 // Cancel closes the wizard, ending the menu handler's ShowDialog.
-                WaitFor(host, () => Application.OpenForms.OfType<PhtAngleWizard>().Any() ? null : host.Form);
+                Assert.True(shown.AsyncWaitHandle.WaitOne(20000));
             }
         }
 
@@ -75,7 +75,7 @@ namespace Program.Tests
         }
 
         // Runs a handler that shows a modal window; the UI thread keeps serving host.Do meanwhile.
-        static void RunHandler(MainFrmHost host, string name) => host.Form.BeginInvoke(Handler(host, name));
+        static IAsyncResult RunHandler(MainFrmHost host, string name) => host.Form.BeginInvoke(Handler(host, name));
 
         static T WaitFor<T>(MainFrmHost host, Func<T> get) where T : class
         {
