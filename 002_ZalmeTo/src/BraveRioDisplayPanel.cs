@@ -98,7 +98,10 @@ namespace ZalmeTo
             // wait until then.
             DisplayUpdateThread = new Thread(DisplayUpdateThreadFn);
             DisplayUpdateThreadEn = true;
-            DisplayUpdateThread.Start();
+            // Mono raises Load while the handle is still being made, before Invoke knows the UI
+            // thread; a thread started here could build the boxes on itself, where nothing paints
+            // them. Starting it from the message queue avoids that.
+            BeginInvoke((Action)DisplayUpdateThread.Start);
         }
 
         public void Close()
@@ -731,7 +734,9 @@ namespace ZalmeTo
             {
                 fixed (byte* R = DisplayImgBufferR, G = DisplayImgBufferG, B = DisplayImgBufferB)
                 {
-                    Result = ZendaLio.Utils.ConvertRGBByteArrayToRGBBitmap(R, G, B, dw, dh, null, PixelFormat.Format24bppRgb);
+                    // Mono: libgdiplus draws nothing of a 24bpp bitmap into a double-buffered control,
+                    // so the boxes get a 32bpp one.
+                    Result = ZendaLio.Utils.ConvertRGBByteArrayToRGBBitmap(R, G, B, dw, dh, null, PixelFormat.Format32bppRgb);
                 }
             }
 

@@ -53,13 +53,14 @@ namespace ZendaLio
 
         /// <summary>
         /// Bitmap from three planes of Width*Height bytes. Format8bppIndexed gives an 8bpp bitmap
-        /// of the R plane with Palette, or a gray palette when Palette is null; any other format
-        /// gives a 24bpp RGB bitmap.
+        /// of the R plane with Palette, or a gray palette when Palette is null; Format32bppRgb gives
+        /// a 32bpp RGB bitmap; any other format gives a 24bpp RGB bitmap.
         /// </summary>
         public static Bitmap ConvertRGBByteArrayToRGBBitmap(byte* R, byte* G, byte* B, int Width, int Height, ColorPalette Palette = null, PixelFormat Format = PixelFormat.Format24bppRgb)
         {
             bool Indexed = Format == PixelFormat.Format8bppIndexed;
-            Bitmap Bmp = new Bitmap(Width, Height, Indexed ? PixelFormat.Format8bppIndexed : PixelFormat.Format24bppRgb);
+            int Bpp = Format == PixelFormat.Format32bppRgb ? 4 : 3;
+            Bitmap Bmp = new Bitmap(Width, Height, Indexed ? PixelFormat.Format8bppIndexed : Bpp == 4 ? PixelFormat.Format32bppRgb : PixelFormat.Format24bppRgb);
             if (Indexed)
             {
                 ColorPalette Pal = Palette;
@@ -86,9 +87,9 @@ namespace ZendaLio
                     {
                         for (int x = 0; x < Width; x++)
                         {
-                            Row[x * 3] = B[Src + x];
-                            Row[x * 3 + 1] = G[Src + x];
-                            Row[x * 3 + 2] = R[Src + x];
+                            Row[x * Bpp] = B[Src + x];
+                            Row[x * Bpp + 1] = G[Src + x];
+                            Row[x * Bpp + 2] = R[Src + x];
                         }
                     }
                 }
