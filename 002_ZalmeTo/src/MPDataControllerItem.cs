@@ -68,6 +68,9 @@ namespace ZalmeTo
         public MPDataControllerItem()
         {
             InitializeComponent();
+            // Mono: a filling table reports the offered width as its preferred size, so the
+            // auto-sized item would stretch over the whole buffer bar; undocked it keeps its own.
+            tableLayoutPanel1.Dock = DockStyle.None;
         }
 
         public bool ChannelSel
@@ -138,6 +141,8 @@ namespace ZalmeTo
             {
                 // Hiding the box moves focus away, which raises Leave and commits the name there.
                 RenameTbx.Visible = false;
+                // Mono keeps the focus on the hidden box, so it is moved on by hand.
+                ChannelSelRbt.Focus();
             }
         }
     }

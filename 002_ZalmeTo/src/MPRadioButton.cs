@@ -64,7 +64,9 @@ namespace ZalmeTo {
         /// </summary>
         private void MPRadioButton_CheckedChanged(Object sender, EventArgs e) {
             if (this.Checked) {
-                this.ForeColor = CheckedForeColor;
+                // Mono draws text in a Transparent fore colour as nothing, where Windows' GDI text
+                // shows it white; it is given white here so checked buttons keep their text.
+                this.ForeColor = CheckedForeColor == Color.Transparent ? Color.White : CheckedForeColor;
                 this.BackColor = CheckedBackColor;
                 // FlatAppearance.CheckedBackColor is set too so Button-appearance, flat-style
                 // buttons keep the chosen colour while checked.
