@@ -19,8 +19,8 @@ namespace LorbeVan.Core
     public static class LightInstallAngleLib
     {
         /// <summary>
-        /// Held around each lighting step, so a caller that cancels under the same lock (StopBlink)
-        /// never lands in the middle of a step.
+        /// Held around each change of the lit region, so a caller that cancels under the same lock
+        /// (StopBlink) never lands in the middle of one.
         /// </summary>
         public static Object taskRunningMut = new Object();
         static BackgroundWorker _worker = null;                 // 用于界面进度显示和取消
@@ -119,12 +119,14 @@ namespace LorbeVan.Core
 
                         SetRegionEnable(ref taskSettings.Mono2DSettings, lightType, regionOfStep(step));
                         Device.Mono2DSettings = taskSettings.Mono2DSettings;
+                    }
 
-                        // 软触发拍摄一帧，分区在这次曝光中点亮
-                        if (!Device.SnapUnmanaged(true, ref dataFmtType, ref unmanagedData, 10000u))
-                        {
-                            throw new InvalidOperationException("Snap fail!");
-                        }
+                    // 软触发拍摄一帧，分区在这次曝光中点亮. Outside the lock: the frame reaches the
+                    // host through MainFrm's data callback, which waits for the UI thread that
+                    // StopBlink takes the lock on.
+                    if (!Device.SnapUnmanaged(true, ref dataFmtType, ref unmanagedData, 10000u))
+                    {
+                        throw new InvalidOperationException("Snap fail!");
                     }
                 }
             }

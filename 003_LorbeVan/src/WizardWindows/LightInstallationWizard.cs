@@ -102,6 +102,9 @@ namespace LorbeVan.WizardWindows {
         }
 
         public override void WizardCancelBtn_Click(object sender, EventArgs e) {
+            // The blink worker restores its own settings when it stops; waiting for it keeps it
+            // from landing after (and over) the restore below.
+            while (mpLoadingControl1.IsBusy()) Application.DoEvents();
             try {
                 if (e.GetType() == typeof(CancelEventArgs) && (e as CancelEventArgs).Cancel) {
                     // Only Settings are restored here; this wizard keeps no calibration snapshot.
