@@ -1101,13 +1101,6 @@ static void SetState(Device *d, int32_t State)
         Cb(State);
 }
 
-/* Held, or waiting for a trigger with none pending: nothing to capture. Called with the lock held. */
-static int NothingToCapture(Device *d)
-{
-    return !(d->Settings.BasicSettings.TriggerSource == TRIGGER_AT && !d->Settings.BasicSettings.HoldState)
-           && !d->PendingSoftware && !d->PendingHardware;
-}
-
 /* Goes through the init state to ready; returns early when asked to stop. */
 static void RunInit(Device *d)
 {
@@ -1157,7 +1150,7 @@ static void Capture(Device *d, int Source)
     uint8_t *Buffer;
     size_t Size;
     struct timeval tv;
-    int i, Idle;
+    int i;
 
     if (!f)
         return;
@@ -1220,11 +1213,8 @@ static void Capture(Device *d, int Source)
     pthread_cond_broadcast(&d->Cond);  /* Snap waiters take the frame before the callbacks run */
     HpCb = d->HeadPackCb;
     DataCb = d->DataCb;
-    Idle = NothingToCapture(d);
     pthread_mutex_unlock(&d->Lock);
     free(f);
-    if (Idle)  /* the frame is the host's now: stand by before its callbacks run */
-        SetState(d, STATE_READY);
 
     Log(d, LOG_DETAIL, LOG_INFO, T_RECIEVE_DATA, "Frame %u received, %d x %d x %d",
         (unsigned)Frame.FrameInfo.DataInfo.TSN.SN, Frame.FrameInfo.DataInfo.XPixResolution,
@@ -1341,18 +1331,12 @@ static void CheckHardwareTrigger(Device *d, const SettingsStructType *New)
 /* Stores new settings and wakes the worker. */
 static void StoreSettings(Device *d, const SettingsStructType *New)
 {
-    int Idle;
     pthread_mutex_lock(&d->Lock);
     CheckHardwareTrigger(d, New);
     d->Settings = *New;
     d->DetectionMode = 0;
-    Idle = NothingToCapture(d) && GetState(d) == STATE_OPERATING;
     pthread_cond_broadcast(&d->Cond);
     pthread_mutex_unlock(&d->Lock);
-    /* held (or waiting for a trigger) after a frame: stand by now, even while the worker is still
-     * inside the host's data callback (which may wait for the thread that set this) */
-    if (Idle)
-        SetState(d, STATE_READY);
 }
 
 /* ---------------------------------------------------------------------------------------------
