@@ -90,7 +90,7 @@ namespace Program.Tests
         {
             using (var host = new MainFrmHost())
             {
-                host.Form.BeginInvoke((Action)(() => host.Field<ToolStripMenuItem>("aboutUsToolStripMenuItem").PerformClick()));
+                host.Start(() => host.Field<ToolStripMenuItem>("aboutUsToolStripMenuItem").PerformClick());
                 ContactFrm contact = WaitForForm<ContactFrm>(host);
                 Assert.Equal("You can contact us in the following ways:", host.Do(() => MainFrmHost.Field<Label>(contact, "lblContactWays").Text));
                 host.Do(() => contact.Close());
@@ -98,28 +98,15 @@ namespace Program.Tests
             }
         }
 
-        // The menu item's handler runs ShowDialog, so it is started with BeginInvoke and the wizard
+        // The menu item's handler runs ShowDialog, so it is started with host.Start and the wizard
         // is then driven on the UI thread inside that dialog's loop.
         static LightInstallationWizard OpenRingLightPage(MainFrmHost host)
         {
-            host.Do(MarshalCompletionsHere);
-            host.Form.BeginInvoke((Action)(() => host.Field<ToolStripMenuItem>("lightInstallationWizardToolStripMenuItem1").PerformClick()));
+            host.Start(() => host.Field<ToolStripMenuItem>("lightInstallationWizardToolStripMenuItem1").PerformClick());
             LightInstallationWizard wizard = WaitForForm<LightInstallationWizard>(host);
             Click(host, wizard._Welcome, "RingLightBtn");
             Assert.Equal(LightSourceSelectionType.RingLight, wizard.SelectedLightType);
             return wizard;
-        }
-
-        // Mono's WindowsFormsSynchronizationContext posts to one control made on the first UI
-        // thread of the process, so the loading control's BackgroundWorker would report its end to
-        // an earlier test's (gone) UI thread; this makes it post to the current one.
-        static void MarshalCompletionsHere()
-        {
-            FieldInfo control = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
-            if (control == null) return;
-            var here = new Control();
-            here.CreateControl();
-            control.SetValue(null, here);
         }
 
         static void Click(MainFrmHost host, object page, string button) =>

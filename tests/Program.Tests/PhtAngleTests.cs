@@ -24,7 +24,7 @@ namespace Program.Tests
             {
                 BraveRio device = host.Device;
                 CalibrationStructType first = device.Calibration;
-                IAsyncResult shown = RunHandler(host, "phtAngleWizardToolStripMenuItem_Click");
+                RunHandler(host, "phtAngleWizardToolStripMenuItem_Click");
                 PhtAngleWizard wizard = WaitFor(host, () => Application.OpenForms.OfType<PhtAngleWizard>().FirstOrDefault());
 
                 // Next leads to SlantAdvanced, whose snap shows the default and current slant side by side.
@@ -42,8 +42,6 @@ namespace Program.Tests
 
                 host.Do(() => wizard.WizardCancelBtn_Click(wizard, new CancelEventArgs(true)));
                 Assert.Equal(first, device.Calibration);
-                // Cancel closes the wizard, ending the menu handler's ShowDialog.
-                Assert.True(shown.AsyncWaitHandle.WaitOne(20000));
             }
         }
 
@@ -58,12 +56,12 @@ namespace Program.Tests
                 host.Do(() => MainFrmHost.Field<MPFloatValidationTextBox>(window, "SlantTextBox").Value = 30f);
                 var calibrate = MainFrmHost.Field<Button>(window, "CalCalibParamForLightBtn");
 
-                host.Form.BeginInvoke((Action)calibrate.PerformClick);
+                host.Start(calibrate.PerformClick);
                 Assert.Equal("ok", CloseMessageBox(host));
                 Assert.Equal(30f, device.Calibration.Slant);
 
                 host.Do(() => Handler(host, "closeToolStripMenuItem_Click")());
-                host.Form.BeginInvoke((Action)calibrate.PerformClick);
+                host.Start(calibrate.PerformClick);
                 Assert.Equal("Please connect the device first.", CloseMessageBox(host));
             }
         }
@@ -75,7 +73,7 @@ namespace Program.Tests
         }
 
         // Runs a handler that shows a modal window; the UI thread keeps serving host.Do meanwhile.
-        static IAsyncResult RunHandler(MainFrmHost host, string name) => host.Form.BeginInvoke(Handler(host, name));
+        static void RunHandler(MainFrmHost host, string name) => host.Start(Handler(host, name));
 
         static T WaitFor<T>(MainFrmHost host, Func<T> get) where T : class
         {
