@@ -172,8 +172,8 @@ namespace ZalmeTo {
         M2DScrROIPolarCkb.Checked = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROICoordinate == ZendaLio.ScreenPatternROICoordinateType.ROIPolar;
         M2DScrROIInverseCkb.Checked = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROIInverseEn != 0;
         M2DScrROIA0Ivt.Value = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROIA0;
-        M2DScrROIB0Ivt.Value = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROIA1;
-        M2DScrROIA1Ivt.Value = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROIB0;
+        M2DScrROIA1Ivt.Value = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROIA1;
+        M2DScrROIB0Ivt.Value = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROIB0;
         M2DScrROIB1Ivt.Value = m_MirroredSettings.Mono2DSettings.ScreenSetting.ROIB1;
 
         M2DEXL0Ckb.Checked = m_MirroredSettings.Mono2DSettings.ExternalLightSetting.Channel0En!=0;

@@ -355,7 +355,7 @@ namespace ZendaLio
 		{ return ""; }
 		/// <summary>
 		/// Maps each deflectometry output channel to its bit in OutputChannelEnable. Positions 0 to
-		/// 8 are used, so bits 9 to 15 are never touched by SetChEn or GetChEn. Changing a position
+		/// 5 and 11 to 13 are used, as the control panel's channel items number them. Changing a position
 		/// here moves the bit for that channel in every mask written or read afterwards, so the
 		/// mapping has to stay in step with whatever consumes the mask.
 		/// </summary>
@@ -368,9 +368,9 @@ namespace ZendaLio
 		{ DeflectometryChannelType.SRatio, 3 },
 		{ DeflectometryChannelType.PhaseX, 4 },
 		{ DeflectometryChannelType.PhaseY, 5 },
-		{ DeflectometryChannelType.R, 6 },
-		{ DeflectometryChannelType.G, 7 },
-		{ DeflectometryChannelType.B, 8 }
+		{ DeflectometryChannelType.R, 11 },
+		{ DeflectometryChannelType.G, 12 },
+		{ DeflectometryChannelType.B, 13 }
 	};
 
 		/// <summary>
@@ -387,7 +387,7 @@ namespace ZendaLio
 				if (enabled)
 				{
 					// The shift is done on an int and cast back to ushort. Every position in the
-					// table is at most 8, so the result always fits in the 16-bit mask.
+					// table is at most 13, so the result always fits in the 16-bit mask.
 					OutputChannelEnable |= (ushort)(1 << bitPosition);
 				}
 				else

@@ -1,0 +1,153 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using LorbeVan;
+using Xunit;
+using ZalmeTo;
+using ZendaLio;
+
+namespace Program.Tests
+{
+    // The control panel, F5 and the diagnostics module as MainFrm joins them, against the stand-in
+    // device.
+    public class ControlPanelTests
+    {
+        static T Panel<T>(MainFrmHost host, string name) => MainFrmHost.Field<T>(host.Form.ControlPanel, name);
+
+        static void Key(MainFrmHost host, Keys key) =>
+            typeof(MainFrm).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host.Form, new object[] { new KeyEventArgs(key) });
+
+        static void WaitFor(Func<bool> condition, int timeoutMs = 10000)
+        {
+            for (int waited = 0; !condition(); waited += 50)
+            {
+                if (waited > timeoutMs) throw new TimeoutException();
+                Thread.Sleep(50);
+            }
+        }
+
+        // Clicks a button whose handler ends in a message box, and closes the box (under Mono a
+        // form of its own) once it shows.
+        static void ClickAndCloseBox(MainFrmHost host, Button button)
+        {
+            host.Form.BeginInvoke((Action)button.PerformClick);
+            Form box = null;
+            WaitFor(() => (box = host.Do(() =>
+            {
+                foreach (Form f in Application.OpenForms) if (f.GetType().Name.Contains("MessageBox")) return f;
+                return null;
+            })) != null);
+            host.Do(box.Close);
+        }
+
+        [Fact]
+        public void HoldStopsFramesAndATriggerGivesOne()
+        {
+            using (var host = new MainFrmHost())
+            {
+                host.NextFrame();
+                host.Do(() => Key(host, Keys.F5));
+                Assert.Equal(1, host.Device.BasicSettings.HoldState);
+                Thread.Sleep(600);
+                int frames = 0;
+                Action<ManagedDataFrameStruct> count = f => Interlocked.Increment(ref frames);
+                host.Form.OnDataFrameUpdated += count;
+                Thread.Sleep(1500);
+                Assert.Equal(0, frames);
+
+                host.Do(() => Panel<Button>(host, "TriggerBtn").PerformClick());
+                WaitFor(() => frames > 0);
+                Thread.Sleep(1000);
+                Assert.Equal(1, frames);
+                host.Form.OnDataFrameUpdated -= count;
+
+                host.Do(() => Key(host, Keys.F5));
+                Assert.Equal(0, host.Device.BasicSettings.HoldState);
+                host.NextFrame();
+                host.NextFrame();
+            }
+        }
+
+        [Fact]
+        public void AWorkingModeChangesThePlanesOfTheNextFrame()
+        {
+            using (var host = new MainFrmHost())
+            {
+                host.NextFrame();
+                host.Do(() => Panel<RadioButton>(host, "WorkingModeColor2DRbt").Checked = true);
+                ManagedDataFrameStruct color = host.NextFrame(f => f.FrameInfo.BasicSettings.WorkingMode.Mode == WorkingModeType.WMTypeColor2D);
+                Assert.Equal(3, color.FrameInfo.DataInfo.DataNumber);
+                Assert.True(color.FrameInfo.DataInfo.ChannelContentSequence.GetContentIndex(ImageContentType.BraveRio_Content_PreStack_G_Raw) >= 0);
+
+                host.Do(() => Panel<RadioButton>(host, "WorkingModeMono2DRbt").Checked = true);
+                ManagedDataFrameStruct mono = host.NextFrame(f => f.FrameInfo.BasicSettings.WorkingMode.Mode == WorkingModeType.WMTypeMono2D);
+                Assert.Equal(1, mono.FrameInfo.DataInfo.DataNumber);
+                Assert.Equal(0, mono.FrameInfo.DataInfo.ChannelContentSequence.GetContentIndex(ImageContentType.BraveRio_Content_Grayscale));
+            }
+        }
+
+        [Fact]
+        public void ASettingGoesToTheDeviceAndARefreshShowsIt()
+        {
+            using (var host = new MainFrmHost())
+            {
+                host.NextFrame();
+                // The user enters ROI A1 on the Mono 2D screen page; the box raises ValueChanged.
+                host.Do(() =>
+                {
+                    var a1 = Panel<MPIntValidationTextBox>(host, "M2DScrROIA1Ivt");
+                    a1.Value = 11;
+                    MainFrmHost.Field<EventHandler>(a1, "ValueChanged")(a1, EventArgs.Empty);
+                });
+                Assert.Equal(11, host.Device.Mono2DSettings.ScreenSetting.ROIA1);
+
+                Mono2DSettingsStructType held = host.Device.Mono2DSettings;
+                held.ScreenSetting.ROIB0 = 22;
+                host.Device.Mono2DSettings = held;
+                host.Do(() => host.Form.ControlPanel.UpdateInfo());
+                Assert.Equal(11, host.Do(() => Panel<MPIntValidationTextBox>(host, "M2DScrROIA1Ivt").Value));
+                Assert.Equal(22, host.Do(() => Panel<MPIntValidationTextBox>(host, "M2DScrROIB0Ivt").Value));
+            }
+        }
+
+        [Fact]
+        public void LoadDefaultGivesTheSavedValueBack()
+        {
+            using (var host = new MainFrmHost())
+            {
+                host.NextFrame();
+                MPIntSettingItem gain = Panel<MPIntSettingItem>(host, "GainIsi");
+                host.Do(() => gain.Value = 4);
+                ClickAndCloseBox(host, Panel<Button>(host, "SaveDefaultSettingsBtn"));
+                host.Do(() => gain.Value = 2);
+                Assert.Equal(2, host.Device.SensorSettings.UserGain);
+
+                ClickAndCloseBox(host, Panel<Button>(host, "LoadDefaultSettingsBtn"));
+                Assert.Equal(4, host.Device.SensorSettings.UserGain);
+                Assert.Equal(4, host.Do(() => gain.Value));
+            }
+        }
+
+        [Fact]
+        public void DiagnosticsShowTheDeviceAndItsLog()
+        {
+            using (var host = new MainFrmHost())
+            {
+                host.NextFrame();
+                var diag = Panel<BraveRioDiagnosticsModule>(host, "DiagModule");
+                // The module takes log lines once it is shown.
+                host.Do(() => host.Form.ControlPanel.MainTbc.SelectedIndex = 1);
+                host.Do(() => host.Form.ControlPanel.UpdateInfo());
+                var info = MainFrmHost.Field<BraveRioDiagnosticsModule.AllInfoStruct>(diag, "AllInfo");
+                Assert.Equal(host.Device.CurrentDeviceInfo.DeviceSerialNumber, info.DeviceInfo.DeviceSerialNumber);
+                Assert.StartsWith("Version = ", host.Do(() => MainFrmHost.Field<Label>(diag, "PhyInfoLbl").Text));
+
+                host.Do(() => Panel<Button>(host, "TriggerBtn").PerformClick());
+                WaitFor(() => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt")) > 0);
+                LogItemStruct[] log = MainFrmHost.Field<LogItemStruct[]>(diag, "LogData");
+                Assert.False(string.IsNullOrEmpty(log[0].Content));
+            }
+        }
+    }
+}
