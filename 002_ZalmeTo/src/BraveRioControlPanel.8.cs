@@ -810,7 +810,7 @@ namespace ZalmeTo
             SoftwareTriggerDelayIsi.Name = "SoftwareTriggerDelayIsi";
             SoftwareTriggerDelayIsi.Size = new Size(348, 50);
             SoftwareTriggerDelayIsi.TabIndex = 35;
-            SoftwareTriggerDelayIsi.Value = 0;
+            SoftwareTriggerDelayIsi.Value = 154;
             SoftwareTriggerDelayIsi.ValueChanged += new EventHandler(this.SensorSettingsChangedHandler_SoftwareTriggerDelay);
             // 
             // SoftwareTriggerDelayLbl

@@ -479,8 +479,9 @@ namespace ZalmeTo
                 AllInfo.States = m_Device.States;
 
                 RegistersPtg.SelectedObject = AllInfo;
-                RegistersPtg.ExpandAllGridItems();
+                // Mono's Refresh rebuilds the grid collapsed, so the items are expanded after it.
                 RegistersPtg.Refresh();
+                RegistersPtg.ExpandAllGridItems();
             }
             catch
             {

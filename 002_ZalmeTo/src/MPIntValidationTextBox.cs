@@ -179,6 +179,9 @@ namespace ZalmeTo
         {
             if (e.KeyChar == '\r')
             {
+                // Mono raises no Leave when the focused box is hidden, so the value is taken here;
+                // the Leave that Windows raises next finds nothing left to take.
+                Tbx_Leave(sender, e);
                 Visible = false;
                 Visible = true;
             }
