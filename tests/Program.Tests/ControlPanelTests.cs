@@ -31,7 +31,7 @@ namespace Program.Tests
         // form of its own) once it shows.
         static void ClickAndCloseBox(MainFrmHost host, Button button)
         {
-            host.Form.BeginInvoke((Action)button.PerformClick);
+            host.Start(button.PerformClick);
             Form box = null;
             WaitFor(() => (box = host.Do(() =>
             {
