@@ -962,7 +962,9 @@ static void Render(const FrameCtx *f, uint8_t *Data, const DefectPixelList *Corr
             Scene p;
             SceneAt(sx, sy, &p);
             if (f->Flat) {
-                p.Alb = p.AlbC[0] = p.AlbC[1] = p.AlbC[2] = 0.5;
+                /* a uniform target whose lighting falls off towards the corners (to 60 %) */
+                double ru = sx / SENSOR_W - 0.5, rv = sy / SENSOR_H - 0.5;
+                p.Alb = p.AlbC[0] = p.AlbC[1] = p.AlbC[2] = 0.5 * (1.0 - 0.8 * (ru * ru + rv * rv));
                 p.N[0] = p.N[1] = 0.0;
                 p.N[2] = 1.0;
             }
@@ -2033,7 +2035,7 @@ EXPORT int32_t BraveRio_SetCalibParmsForDefectPixelsEnable(void *h, uint16_t Ena
     return 1;
 }
 
-/* Flat, uncorrected frames (until the next settings write), so that defects stand out. */
+/* Frames of a uniform target, uncorrected (until the next settings write), so that defects stand out. */
 EXPORT int32_t BraveRio_SwitchToDefectPixelDetectionMode(void *h)
 {
     Device *d = (Device *)h;
