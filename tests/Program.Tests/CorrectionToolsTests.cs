@@ -23,11 +23,11 @@ namespace Program.Tests
             string reference = Path.GetFullPath(FFCConfig.Load().Params.flatFieldMonoImagePath);
             try
             {
-                using (var host = new MainFrmHost())
+                using (var host = StartHost())
                 {
                     SetMode(host.Device, WorkingModeType.SingleWave, 0);
                     host.Do(() => host.Field<ToolStripMenuItem>("FFCToolStripMenuItem").PerformClick());
-                    FFCToolWindow tool = host.Do(() => Application.OpenForms.OfType<FFCToolWindow>().Single());
+                    FFCToolWindow tool = Tool<FFCToolWindow>(host);
                     var enable = MainFrmHost.Field<CheckBox>(tool, "ffcEnabledCheckBox");
                     host.Do(() => enable.Checked = false);
                     // The stand-in looks at a uniform target, lit less towards the corners.
@@ -77,7 +77,7 @@ namespace Program.Tests
             var planted = new[] { new DefectPixel { X = 100, Y = 100 }, new DefectPixel { X = 250, Y = 40 }, new DefectPixel { X = 400, Y = 300 } };
             try
             {
-                using (var host = new MainFrmHost())
+                using (var host = StartHost())
                 using (var loaded = new DefectPixelList())
                 {
                     // Hold the stream and take one frame of the uniform target, which stays the shown frame.
@@ -89,7 +89,7 @@ namespace Program.Tests
                     foreach (DefectPixel p in planted) shown[p.X, p.Y] = 255;
 
                     host.Do(() => host.Field<ToolStripMenuItem>("detectDefectToolStripMenuItem").PerformClick());
-                    DetectDefectPixels tool = host.Do(() => Application.OpenForms.OfType<DetectDefectPixels>().Single());
+                    DetectDefectPixels tool = Tool<DetectDefectPixels>(host);
                     host.Do(() => MainFrmHost.Field<NumericUpDown>(tool, "ThresholdNud").Value = 50);
                     host.Do(() => Handler(tool, "DetectFromFrameBtn_Click"));
                     var found = MainFrmHost.Field<DefectPixelList>(tool, "defectPixels");
@@ -111,7 +111,7 @@ namespace Program.Tests
         // with each plane mixed from the device's planes by the matrix.
         static void AssertColourFrameFollows(float[,] m)
         {
-            using (var host = new MainFrmHost())
+            using (var host = StartHost())
             {
                 SetMode(host.Device, WorkingModeType.Polarized, 0);
                 ManagedDataFrameStruct raw = default(ManagedDataFrameStruct);
@@ -134,6 +134,15 @@ namespace Program.Tests
             }
         }
 
+        // Mono: libgdiplus deletes fonts unsafely across threads, so the fonts of the MainFrm of an
+        // earlier run are finalized before the next MainFrm creates its own.
+        static MainFrmHost StartHost()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            return new MainFrmHost();
+        }
+
         static void SetMode(BraveRio device, WorkingModeType mode, byte hold)
         {
             BasicSettingsStructType basic = device.BasicSettings;
@@ -141,6 +150,12 @@ namespace Program.Tests
             basic.WorkingMode.IsRaw = 0;
             basic.HoldState = hold;
             device.BasicSettings = basic;
+        }
+
+        // The tool window the menu item opened for this MainFrm (windows of earlier runs stay open).
+        static T Tool<T>(MainFrmHost host) where T : Form
+        {
+            return host.Do(() => Application.OpenForms.OfType<T>().Single(w => MainFrmHost.Field<object>(w, "mainFrm") == host.Form));
         }
 
         static void Handler(object owner, string name)
