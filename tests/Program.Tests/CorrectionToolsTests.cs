@@ -85,7 +85,7 @@ namespace Program.Tests
                     host.Device.SwitchToDefectPixelDetectionMode();
                     host.Device.FireSoftwareTrigger();
                     host.NextFrame(f => (int)f.FrameInfo.DataInfo.TSN.Source == 0);
-                    ManagedDataFrameStruct shown = host.Field<BraveRioDataController>("DataController").LastFrame.DataFrame;
+                    ManagedDataFrameStruct shown = MainFrmHost.Field<CombinedDataFrameType>(host.Field<BraveRioDataController>("DataController"), "LastFrame").DataFrame;
                     foreach (DefectPixel p in planted) shown[p.X, p.Y] = 255;
 
                     host.Do(() => host.Field<ToolStripMenuItem>("detectDefectToolStripMenuItem").PerformClick());
