@@ -18,29 +18,6 @@ namespace Program.Tests
         static void Key(MainFrmHost host, Keys key) =>
             typeof(MainFrm).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host.Form, new object[] { new KeyEventArgs(key) });
 
-        static void WaitFor(Func<bool> condition, int timeoutMs = 10000)
-        {
-            for (int waited = 0; !condition(); waited += 50)
-            {
-                if (waited > timeoutMs) throw new TimeoutException();
-                Thread.Sleep(50);
-            }
-        }
-
-        // Clicks a button whose handler ends in a message box, and closes the box (under Mono a
-        // form of its own) once it shows.
-        static void ClickAndCloseBox(MainFrmHost host, Button button)
-        {
-            host.Start(button.PerformClick);
-            Form box = null;
-            WaitFor(() => (box = host.Do(() =>
-            {
-                foreach (Form f in Application.OpenForms) if (f.GetType().Name.Contains("MessageBox")) return f;
-                return null;
-            })) != null);
-            host.Do(box.Close);
-        }
-
         [Fact]
         public void HoldStopsFramesAndATriggerGivesOne()
         {
@@ -57,7 +34,7 @@ namespace Program.Tests
                 Assert.Equal(0, frames);
 
                 host.Do(() => Panel<Button>(host, "TriggerBtn").PerformClick());
-                WaitFor(() => frames > 0);
+                MainFrmHost.Until(() => frames > 0);
                 Thread.Sleep(1000);
                 Assert.Equal(1, frames);
                 host.Form.OnDataFrameUpdated -= count;
@@ -119,11 +96,13 @@ namespace Program.Tests
                 host.NextFrame();
                 MPIntSettingItem gain = Panel<MPIntSettingItem>(host, "GainIsi");
                 host.Do(() => gain.Value = 4);
-                ClickAndCloseBox(host, Panel<Button>(host, "SaveDefaultSettingsBtn"));
+                host.Start(Panel<Button>(host, "SaveDefaultSettingsBtn").PerformClick);
+                host.CloseMessageBox();
                 host.Do(() => gain.Value = 2);
                 Assert.Equal(2, host.Device.SensorSettings.UserGain);
 
-                ClickAndCloseBox(host, Panel<Button>(host, "LoadDefaultSettingsBtn"));
+                host.Start(Panel<Button>(host, "LoadDefaultSettingsBtn").PerformClick);
+                host.CloseMessageBox();
                 Assert.Equal(4, host.Device.SensorSettings.UserGain);
                 Assert.Equal(4, host.Do(() => gain.Value));
             }
@@ -144,7 +123,7 @@ namespace Program.Tests
                 Assert.StartsWith("Version = ", host.Do(() => MainFrmHost.Field<Label>(diag, "PhyInfoLbl").Text));
 
                 host.Do(() => Panel<Button>(host, "TriggerBtn").PerformClick());
-                WaitFor(() => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt")) > 0);
+                MainFrmHost.Until(() => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt")) > 0);
                 LogItemStruct[] log = MainFrmHost.Field<LogItemStruct[]>(diag, "LogData");
                 Assert.False(string.IsNullOrEmpty(log[0].Content));
             }

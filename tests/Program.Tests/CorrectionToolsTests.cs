@@ -23,7 +23,7 @@ namespace Program.Tests
             string reference = Path.GetFullPath(FFCConfig.Load().Params.flatFieldMonoImagePath);
             try
             {
-                using (var host = StartHost())
+                using (var host = new MainFrmHost())
                 {
                     SetMode(host.Device, WorkingModeType.SingleWave, 0);
                     host.Do(() => host.Field<ToolStripMenuItem>("FFCToolStripMenuItem").PerformClick());
@@ -35,7 +35,7 @@ namespace Program.Tests
                     host.NextFrame();
                     ManagedDataFrameStruct shaded = host.NextFrame();
 
-                    RunAndCloseMessageBox(host, () => Handler(tool, "SaveGrayBtn_Click"));
+                    RunAndCloseMessageBox(host, () => MainFrmHost.Call(tool, "SaveGrayBtn_Click", null, EventArgs.Empty));
                     host.Do(() => enable.Checked = true);
                     host.NextFrame();
                     ManagedDataFrameStruct corrected = host.NextFrame();
@@ -77,7 +77,7 @@ namespace Program.Tests
             var planted = new[] { new DefectPixel { X = 100, Y = 100 }, new DefectPixel { X = 250, Y = 40 }, new DefectPixel { X = 400, Y = 300 } };
             try
             {
-                using (var host = StartHost())
+                using (var host = new MainFrmHost())
                 using (var loaded = new DefectPixelList())
                 {
                     // Hold the stream and take one frame of the uniform target, which stays the shown frame.
@@ -91,7 +91,7 @@ namespace Program.Tests
                     host.Do(() => host.Field<ToolStripMenuItem>("detectDefectToolStripMenuItem").PerformClick());
                     DetectDefectPixels tool = Tool<DetectDefectPixels>(host);
                     host.Do(() => MainFrmHost.Field<NumericUpDown>(tool, "ThresholdNud").Value = 50);
-                    host.Do(() => Handler(tool, "DetectFromFrameBtn_Click"));
+                    host.Do(() => MainFrmHost.Call(tool, "DetectFromFrameBtn_Click", null, EventArgs.Empty));
                     var found = MainFrmHost.Field<DefectPixelList>(tool, "defectPixels");
 
                     Assert.Subset(found.ToList().ToHashSet(), planted.ToHashSet());
@@ -111,7 +111,7 @@ namespace Program.Tests
         // with each plane mixed from the device's planes by the matrix.
         static void AssertColourFrameFollows(float[,] m)
         {
-            using (var host = StartHost())
+            using (var host = new MainFrmHost())
             {
                 SetMode(host.Device, WorkingModeType.Polarized, 0);
                 ManagedDataFrameStruct raw = default(ManagedDataFrameStruct);
@@ -134,15 +134,6 @@ namespace Program.Tests
             }
         }
 
-        // Mono: libgdiplus deletes fonts unsafely across threads, so the fonts of the MainFrm of an
-        // earlier run are finalized before the next MainFrm creates its own.
-        static MainFrmHost StartHost()
-        {
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-            return new MainFrmHost();
-        }
-
         static void SetMode(BraveRio device, WorkingModeType mode, byte hold)
         {
             BasicSettingsStructType basic = device.BasicSettings;
@@ -156,11 +147,6 @@ namespace Program.Tests
         static T Tool<T>(MainFrmHost host) where T : Form
         {
             return host.Do(() => Application.OpenForms.OfType<T>().Single(w => MainFrmHost.Field<object>(w, "mainFrm") == host.Form));
-        }
-
-        static void Handler(object owner, string name)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
         }
 
         // Runs a handler that ends with a message box on the UI thread, and closes the box.

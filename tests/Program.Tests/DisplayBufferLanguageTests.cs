@@ -22,7 +22,7 @@ namespace Program.Tests
                 var combo = MainFrmHost.Field<ComboBox>(display, "ImageListCbb");
                 host.Do(() => MainFrmHost.Field<RadioButton>(control, "WorkingModeColor2DRbt").PerformClick());
                 ManagedDataFrameStruct frame = host.NextFrame(f => f.Channel() == 3);
-                Wait(() => host.Do(() => combo.Items.Count) == 4);
+                MainFrmHost.Until(() => host.Do(() => combo.Items.Count) == 4);
                 host.Do(() => control.HoldCkb.Checked = true);
                 WaitUntilNoFrames(host);
 
@@ -34,7 +34,7 @@ namespace Program.Tests
                 buffer.HandleData(frame, control.MirroredSettings, true);
                 host.Do(() => combo.SelectedIndex = 1);
 
-                Wait(() => host.Do(() =>
+                MainFrmHost.Until(() => host.Do(() =>
                 {
                     Bitmap bmp = display.MasterDsb.Bitmap;
                     Color px = bmp == null ? Color.Empty : bmp.GetPixel(bmp.Width / 2, bmp.Height / 2);
@@ -82,15 +82,6 @@ namespace Program.Tests
                 host.Do(() => host.Field<ToolStripMenuItem>("englishMnt").PerformClick());
                 Assert.Equal("File", host.Do(() => file.Text));
                 Assert.Equal("SingleView", host.Do(() => single.Text));
-            }
-        }
-
-        static void Wait(Func<bool> condition, int timeoutMs = 20000)
-        {
-            for (int waited = 0; !condition(); waited += 50)
-            {
-                if (waited > timeoutMs) throw new TimeoutException("condition not met");
-                Thread.Sleep(50);
             }
         }
 

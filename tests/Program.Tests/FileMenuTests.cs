@@ -22,9 +22,6 @@ namespace Program.Tests
 
         public void Dispose() { Directory.Delete(dir, true); }
 
-        private static object Call(object owner, string method, params object[] args) =>
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
-
         private static void Hold(MainFrmHost host)
         {
             host.NextFrame();
@@ -63,7 +60,7 @@ namespace Program.Tests
                     Assert.True(Utils.LoadDataFrame(ref frame, file, ref hasSetting, ref settings));
                     Assert.Equal(1, hasSetting);
                     typeof(LorbeVan.MainFrm).GetField("LoadDataPtr", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host.Form, (IntPtr)frame.Data);
-                    Call(host.Form, "DataHandler", frame.FrameInfo.DataInfo.DataFormat, frame);
+                    MainFrmHost.Call(host.Form, "DataHandler", frame.FrameInfo.DataInfo.DataFormat, frame);
                     return frame.ToManaged();
                 });
                 Assert.Equal(saved.FrameInfo.DataInfo.TSN.SN, loaded.FrameInfo.DataInfo.TSN.SN);
@@ -97,7 +94,7 @@ namespace Program.Tests
                 Assert.Equal(3, before.Select(t => t.Item2).Distinct().Count());
 
                 Assert.True(host.Do(() => controller.SaveAllBufferedDataToFolder(dir)));
-                host.Do(() => Call(controller, "ClearButtonBtn_Click", null, EventArgs.Empty));
+                host.Do(() => MainFrmHost.Call(controller, "ClearButtonBtn_Click", null, EventArgs.Empty));
                 Assert.Equal(0, host.Do(() => controller.BufferedDataCount));
                 Assert.True(host.Do(() => controller.LoadFolderToDataBuffer(dir)));
 
@@ -188,7 +185,7 @@ namespace Program.Tests
             var host = new MainFrmHost();
             BraveRio device = host.Device;
             host.NextFrame();
-            host.Do(() => Call(host.Form, "ExitMnt_Click", null, EventArgs.Empty));
+            host.Do(() => MainFrmHost.Call(host.Form, "ExitMnt_Click", null, EventArgs.Empty));
             Assert.True(host.Form.IsDisposed);
             Assert.Equal(DeviceStateType.DeviceState_Closed, device.DeviceState);
         }

@@ -31,7 +31,7 @@ namespace Program.Tests
                 int start = LightInstallAngleLib.LightStartRegionIndex;
                 Click(host, wizard._AngleInstallation, "LightBlinkBtn");
                 var seen = new HashSet<int>();
-                Until(() => { seen.Add(LitRegion(device)); return seen.Contains(start) && seen.Contains(-1); });
+                MainFrmHost.Until(() => { seen.Add(LitRegion(device)); return seen.Contains(start) && seen.Contains(-1); });
                 Assert.DoesNotContain(seen, r => r >= 0 && r != start);
 
                 Finish(host, wizard);
@@ -53,7 +53,7 @@ namespace Program.Tests
                 {
                     Click(host, wizard._AngleInstallation, "LightFlowingBtn");
                     var order = new List<int>();
-                    Until(() =>
+                    MainFrmHost.Until(() =>
                     {
                         int lit = LitRegion(host.Device);
                         if (lit >= 0 && (order.Count == 0 || order[order.Count - 1] != lit)) order.Add(lit);
@@ -94,7 +94,7 @@ namespace Program.Tests
                 ContactFrm contact = WaitForForm<ContactFrm>(host);
                 Assert.Equal("You can contact us in the following ways:", host.Do(() => MainFrmHost.Field<Label>(contact, "lblContactWays").Text));
                 host.Do(() => contact.Close());
-                Until(() => host.Do(() => Application.OpenForms.OfType<ContactFrm>().Count() == 0));
+                MainFrmHost.Until(() => host.Do(() => Application.OpenForms.OfType<ContactFrm>().Count() == 0));
             }
         }
 
@@ -118,13 +118,13 @@ namespace Program.Tests
         {
             MethodInfo finish = typeof(RLInstallation).GetMethod("LightInstallation_FinishBtnClicked", BindingFlags.Instance | BindingFlags.NonPublic);
             host.Do(() => finish.Invoke(wizard._AngleInstallation, new object[] { null, EventArgs.Empty }));
-            Until(() => host.Do(() => !wizard.Visible && !wizard.mpLoadingControl1.IsBusy()));
+            MainFrmHost.Until(() => host.Do(() => !wizard.Visible && !wizard.mpLoadingControl1.IsBusy()));
         }
 
         static T WaitForForm<T>(MainFrmHost host) where T : Form
         {
             T form = null;
-            Until(() => (form = host.Do(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible))) != null);
+            MainFrmHost.Until(() => (form = host.Do(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible))) != null);
             return form;
         }
 
@@ -134,16 +134,6 @@ namespace Program.Tests
             RegionEnStructType en = device.Mono2DSettings.RingLightSetting.RegionEn;
             byte[] r = { en.Region0En, en.Region1En, en.Region2En, en.Region3En, en.Region4En, en.Region5En, en.Region6En, en.Region7En };
             return r.Count(b => b != 0) == 1 ? Array.IndexOf(r, (byte)1) : (r.All(b => b == 0) ? -1 : -2);
-        }
-
-        static void Until(Func<bool> condition, int timeoutMs = 30000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (!condition())
-            {
-                if (DateTime.Now > end) throw new TimeoutException("condition not reached");
-                Thread.Sleep(5);
-            }
         }
     }
 }

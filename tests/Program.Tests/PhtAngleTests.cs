@@ -24,7 +24,7 @@ namespace Program.Tests
             {
                 BraveRio device = host.Device;
                 CalibrationStructType first = device.Calibration;
-                RunHandler(host, "phtAngleWizardToolStripMenuItem_Click");
+                host.Start(() => MainFrmHost.Call(host.Form, "phtAngleWizardToolStripMenuItem_Click", host.Form, EventArgs.Empty));
                 PhtAngleWizard wizard = WaitFor(host, () => Application.OpenForms.OfType<PhtAngleWizard>().FirstOrDefault());
 
                 // Next leads to SlantAdvanced, whose snap shows the default and current slant side by side.
@@ -51,29 +51,20 @@ namespace Program.Tests
             using (var host = new MainFrmHost())
             {
                 BraveRio device = host.Device;
-                host.Do(() => Handler(host, "SetCalibParmsForLightToolStripMenuItem_Click")());
+                host.Do(() => MainFrmHost.Call(host.Form, "SetCalibParmsForLightToolStripMenuItem_Click", host.Form, EventArgs.Empty));
                 SetCalibParamsForLight window = host.Do(() => Application.OpenForms.OfType<SetCalibParamsForLight>().First());
                 host.Do(() => MainFrmHost.Field<MPFloatValidationTextBox>(window, "SlantTextBox").Value = 30f);
                 var calibrate = MainFrmHost.Field<Button>(window, "CalCalibParamForLightBtn");
 
                 host.Start(calibrate.PerformClick);
-                Assert.Equal("ok", CloseMessageBox(host));
+                Assert.Equal("ok", host.CloseMessageBox());
                 Assert.Equal(30f, device.Calibration.Slant);
 
-                host.Do(() => Handler(host, "closeToolStripMenuItem_Click")());
+                host.Do(() => MainFrmHost.Call(host.Form, "closeToolStripMenuItem_Click", host.Form, EventArgs.Empty));
                 host.Start(calibrate.PerformClick);
-                Assert.Equal("Please connect the device first.", CloseMessageBox(host));
+                Assert.Equal("Please connect the device first.", host.CloseMessageBox());
             }
         }
-
-        static Action Handler(MainFrmHost host, string name)
-        {
-            MethodInfo m = host.Form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
-            return () => m.Invoke(host.Form, new object[] { host.Form, EventArgs.Empty });
-        }
-
-        // Runs a handler that shows a modal window; the UI thread keeps serving host.Do meanwhile.
-        static void RunHandler(MainFrmHost host, string name) => host.Start(Handler(host, name));
 
         static T WaitFor<T>(MainFrmHost host, Func<T> get) where T : class
         {
@@ -84,15 +75,6 @@ namespace Program.Tests
                 Thread.Sleep(50);
             }
             throw new TimeoutException("nothing came");
-        }
-
-        // Mono shows a MessageBox as a form; returns its text and closes it.
-        static string CloseMessageBox(MainFrmHost host)
-        {
-            Form box = WaitFor(host, () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"));
-            string text = MainFrmHost.Field<string>(box, "msgbox_text");
-            host.Do(box.Close);
-            return text;
         }
     }
 }
