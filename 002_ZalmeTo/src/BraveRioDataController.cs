@@ -104,6 +104,8 @@ namespace ZalmeTo
 
         private void DeleteChannel(MPDataControllerItem Channel)
         {
+            // Mono keeps the focus on the removed item's button, so it is moved on by hand.
+            FromInputRbt.Focus();
             DataItemList.Remove(Channel);
             DataItemPnl.Controls.Remove(Channel);
             // Frames can be large, so collection is forced right after removal to release them.

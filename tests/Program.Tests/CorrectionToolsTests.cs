@@ -71,7 +71,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void DetectsPlantedHotPixelsOnTheShownFrameAndTheSavedListLoadsBack()
+        public void DefectPixelsFoundOnTheDeviceAreCorrectedLiveAndThoseOfTheShownFrameSaveAndLoadBack()
         {
             string file = Path.GetTempFileName();
             var planted = new[] { new DefectPixel { X = 100, Y = 100 }, new DefectPixel { X = 250, Y = 40 }, new DefectPixel { X = 400, Y = 300 } };
@@ -80,6 +80,28 @@ namespace Program.Tests
                 using (var host = new MainFrmHost())
                 using (var loaded = new DefectPixelList())
                 {
+                    // Live Mono 2D frames; the window detects on the device with the threshold it starts with.
+                    SetMode(host.Device, WorkingModeType.SingleWave, 0);
+                    host.Do(() => host.Field<ToolStripMenuItem>("detectDefectToolStripMenuItem").PerformClick());
+                    DetectDefectPixels tool = Tool<DetectDefectPixels>(host);
+                    IAsyncResult detected = host.Start(MainFrmHost.Field<Button>(tool, "DetectFromDeviceBtn").PerformClick);
+                    MainFrmHost.Until(() => detected.IsCompleted, 10000);
+                    var found = MainFrmHost.Field<DefectPixelList>(tool, "defectPixels");
+                    Assert.NotEmpty(found);
+                    // The device is back to its live frames, where every pixel found is a stuck one.
+                    host.NextFrame();
+                    ManagedDataFrameStruct before = host.NextFrame();
+                    Assert.All(found.ToList(), p => Assert.Contains(before[p.X, p.Y], new byte[] { 0, 255 }));
+
+                    host.Start(MainFrmHost.Field<Button>(tool, "WriteToDeviceBtn").PerformClick);
+                    Assert.Equal("Save successful", host.CloseMessageBox());
+                    host.Do(() => MainFrmHost.Call(MainFrmHost.Field<CheckBox>(tool, "EnableCkb"), "OnClick", EventArgs.Empty));
+                    host.NextFrame();
+                    ManagedDataFrameStruct after = host.NextFrame();
+                    Assert.Equal(WorkingModeType.SingleWave, after.FrameInfo.BasicSettings.WorkingMode.Mode);
+                    Assert.All(found.ToList().Where(p => p.X > 0 && p.Y > 0 && p.X < after.Width() - 1 && p.Y < after.Height() - 1),
+                        p => Assert.InRange(after[p.X, p.Y] - (after[p.X - 1, p.Y] + after[p.X + 1, p.Y] + after[p.X, p.Y - 1] + after[p.X, p.Y + 1]) / 4.0, -2, 2));
+
                     // Hold the stream and take one frame of the uniform target, which stays the shown frame.
                     SetMode(host.Device, WorkingModeType.SingleWave, 1);
                     host.Device.SwitchToDefectPixelDetectionMode();
@@ -88,11 +110,7 @@ namespace Program.Tests
                     ManagedDataFrameStruct shown = MainFrmHost.Field<CombinedDataFrameType>(host.Field<BraveRioDataController>("DataController"), "LastFrame").DataFrame;
                     foreach (DefectPixel p in planted) shown[p.X, p.Y] = 255;
 
-                    host.Do(() => host.Field<ToolStripMenuItem>("detectDefectToolStripMenuItem").PerformClick());
-                    DetectDefectPixels tool = Tool<DetectDefectPixels>(host);
-                    host.Do(() => MainFrmHost.Field<NumericUpDown>(tool, "ThresholdNud").Value = 50);
                     host.Do(() => MainFrmHost.Call(tool, "DetectFromFrameBtn_Click", null, EventArgs.Empty));
-                    var found = MainFrmHost.Field<DefectPixelList>(tool, "defectPixels");
 
                     Assert.Subset(found.ToList().ToHashSet(), planted.ToHashSet());
                     // The code behind Save List and Load List, with the file the dialogs would give.

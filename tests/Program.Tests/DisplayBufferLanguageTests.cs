@@ -61,9 +61,12 @@ namespace Program.Tests
                 host.NextFrame();
                 Assert.Same(buffered.DataFrame.Data, MainFrmHost.Field<ManagedDataFrameStruct>(display, "CurData").Data);
 
-                host.Do(() => item.GetType().GetMethod("DeleteBtn_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(item, new object[] { null, EventArgs.Empty }));
+                var delete = MainFrmHost.Field<Button>(item, "DeleteBtn");
+                host.Do(() => { delete.Focus(); delete.PerformClick(); });
                 Assert.Empty(buffer.DataItemList);
                 Assert.Equal(0, host.Do(() => MainFrmHost.Field<Control>(buffer, "DataItemPnl").Controls.Count));
+                // The focus has left the removed item for a control of the form, so the form's keys reach MainFrm.
+                Assert.True(host.Do(() => !item.ContainsFocus && host.Form.ContainsFocus));
             }
         }
 

@@ -69,9 +69,19 @@ namespace LorbeVan.ToolWindows
             0,
             0,
             0});
+            this.ThresholdNud.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.ThresholdNud.Name = "ThresholdNud";
             this.ThresholdNud.Size = new System.Drawing.Size(100, 27);
             this.ThresholdNud.TabIndex = 1;
+            this.ThresholdNud.Value = new decimal(new int[] {
+            70,
+            0,
+            0,
+            0});
             // 
             // DetectFromDeviceBtn
             // 

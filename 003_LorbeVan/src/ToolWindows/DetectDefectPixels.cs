@@ -62,10 +62,19 @@ namespace LorbeVan.ToolWindows
         {
             try
             {
-                DeviceUtils.CheckState(Device);
-                Device.SwitchToDefectPixelDetectionMode();
-                defectPixels.Clear();
-                Calib.AutoDetectDefectPixels(Device, defectPixels, (int)ThresholdNud.Value);
+                // The settings are written back afterwards, also when detection fails, which takes
+                // the device out of detection mode into the mode it had.
+                SettingsStructType oldSettings = SettingContextSwitchUtils.Save(Device, false);
+                try
+                {
+                    Device.SwitchToDefectPixelDetectionMode();
+                    defectPixels.Clear();
+                    Calib.AutoDetectDefectPixels(Device, defectPixels, (int)ThresholdNud.Value);
+                }
+                finally
+                {
+                    Device.Settings = oldSettings;
+                }
             }
             catch (Exception ex)
             {
