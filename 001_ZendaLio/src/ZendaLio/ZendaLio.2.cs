@@ -298,10 +298,14 @@ namespace ZendaLio
         }
         /// <summary>
         /// Builds a colour bitmap from three grey planes picked by index; the default 0,1,2 maps
-        /// planes in R,G,B order. Indices are not checked against DataNumber.
+        /// planes in R,G,B order. Each index must be below DataNumber.
         /// </summary>
         public unsafe System.Drawing.Bitmap GetRGBBitmap(int SourceIndexR = 0, int SourceIndexG = 1, int SourceIndexB = 2)
         {
+            if (SourceIndexR < 0 || SourceIndexR >= FrameInfo.DataInfo.DataNumber
+                || SourceIndexG < 0 || SourceIndexG >= FrameInfo.DataInfo.DataNumber
+                || SourceIndexB < 0 || SourceIndexB >= FrameInfo.DataInfo.DataNumber)
+                throw new System.ArgumentOutOfRangeException("Source index out of range");
             // Data stays pinned only inside this block, so the three plane pointers must not be
             // kept after the bitmap is built.
             fixed (byte* pData = Data)
