@@ -108,6 +108,7 @@ namespace ZalmeTo
             FromInputRbt.Focus();
             DataItemList.Remove(Channel);
             DataItemPnl.Controls.Remove(Channel);
+            Channel.Dispose();
             // Frames can be large, so collection is forced right after removal to release them.
             GC.Collect();
             // Deleting any item, even an unselected one, switches the display back to the live
