@@ -661,11 +661,11 @@ namespace ZalmeTo
             try
             {
                 // The scroll bar position is the index of the first of the 20 visible rows. Its
-                // maximum is therefore the count minus 20, and it keeps its designer value of 0
-                // until 20 entries exist.
+                // highest reachable position is therefore the count minus 20, and it keeps its
+                // designer value of 0 until 20 entries exist.
                 if (ValidDataCnt > 19)
                 {
-                    DgvScb.Maximum = ValidDataCnt - 20;
+                    DgvScb.Maximum = ValidDataCnt - 20 + (ValidDataCnt > 200 ? 19 : 0);
                 }
 
                 // Once there are more than 200 entries, a page click moves one full screen of 20
@@ -686,7 +686,7 @@ namespace ZalmeTo
                     NewLogFlag = false;
                     if (KeepRollingCkb.Checked)
                     {
-                        DgvScb.Value = DgvScb.Maximum;
+                        DgvScb.Value = DgvScb.Maximum - DgvScb.LargeChange + 1;
                         UpdateDgv();
                     }
                 }
@@ -711,7 +711,7 @@ namespace ZalmeTo
                     {
                         break;
                     }
-                    LogItem[i].Log = LogData[DgvScb.Value + i];//Maximum is ValidCnt-20, >=0
+                    LogItem[i].Log = LogData[DgvScb.Value + i];//Value is at most ValidCnt-20, >=0
                 }
             }
             else
@@ -726,7 +726,7 @@ namespace ZalmeTo
                     {
                         IdxTemp = CurBufferSize + IdxTemp;
                     }
-                    LogItem[i].Log = LogData[IdxTemp];//Maximum is ValidCnt-20, >=0
+                    LogItem[i].Log = LogData[IdxTemp];//Value is at most ValidCnt-20, >=0
                 }
             }
         }
@@ -797,7 +797,7 @@ namespace ZalmeTo
                         }
                     }
 
-                    sw.Write(LogData[DataIdx].Index.ToString() + "\t" +
+                    sw.WriteLine(LogData[DataIdx].Index.ToString() + "\t" +
                         LogData[DataIdx].TimeStr + "\t" +
                         LogData[DataIdx].Importance.ToString() + "\t" +
                         LogData[DataIdx].Type.ToString() + "\t" +
@@ -835,16 +835,22 @@ namespace ZalmeTo
                     CurBufferSize = TempBufferSize;
                     LogItemStruct[] oldItem = LogData;
                     LogData = new LogItemStruct[CurBufferSize];
-                    // Slots are copied by index up to the smaller of the two sizes, not by age.
+                    // When growing a full buffer, entries are copied oldest first. Otherwise slots
+                    // are copied by index up to the smaller of the two sizes, not by age.
                     // When shrinking a wrapped buffer, this keeps slots 0 to n-1 whatever their
                     // order.
+                    bool wasFull = ValidDataCnt == oldBufferSize && CurBufferSize > oldBufferSize;
                     for (int i = 0; i < CurBufferSize; i++)
                     {
                         if (i >= oldBufferSize)
                         {
                             break;
                         }
-                        LogData[i] = oldItem[i];
+                        LogData[i] = wasFull ? oldItem[(BuffIdx + i) % oldBufferSize] : oldItem[i];
+                    }
+                    if (wasFull)
+                    {
+                        BuffIdx = oldBufferSize;
                     }
                     // This keeps the write position inside the new array, and the count is clamped
                     // to the new capacity.

@@ -445,12 +445,6 @@ static void Log(Device *d, int Importance, int Type, int Title, const char *Fmt,
     va_start(ap, Fmt);
     vsnprintf(Line + n, sizeof(Line) - (size_t)n, Fmt, ap);
     va_end(ap);
-    /* each line carries its own line end, as written to a log file; the diagnostics report
-       writes the lines one after another */
-    n = (int)strlen(Line);
-    if (n > LOG_LEN - 3)
-        n = LOG_LEN - 3;
-    strcpy(Line + n, "\r\n");
 
     pthread_mutex_lock(&d->Lock);
     Cb = d->LogCb;
@@ -458,13 +452,13 @@ static void Log(Device *d, int Importance, int Type, int Title, const char *Fmt,
     pthread_mutex_unlock(&d->Lock);
 
     if (Media == LOG_MEDIA_DEBUGGER)
-        fprintf(stderr, "%s", Line);
+        fprintf(stderr, "%s\n", Line);
     else if (Media == LOG_MEDIA_FILE) {
         FILE *f;
         pthread_mutex_lock(&LogFileLock);
         f = fopen("BraveRio_API.log", "a");
         if (f) {
-            fprintf(f, "%s", Line);
+            fprintf(f, "%s\n", Line);
             fclose(f);
         }
         pthread_mutex_unlock(&LogFileLock);
