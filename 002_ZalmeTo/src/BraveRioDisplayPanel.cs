@@ -164,11 +164,14 @@ namespace ZalmeTo
                 // CurData and are never drawn.
                 if (NewDataFlag)
                 {
-                    NewDataFlag = false;
-                    UpdateDisplayRequestFlag = true;
-                    CurDisplayData = CurData;
-                    CurDisplaySettings = CurSettings;
-                    CurDisplaySettingsExist = CurSettingsExist;
+                    lock (InputLocker)
+                    {
+                        NewDataFlag = false;
+                        UpdateDisplayRequestFlag = true;
+                        CurDisplayData = CurData;
+                        CurDisplaySettings = CurSettings;
+                        CurDisplaySettingsExist = CurSettingsExist;
+                    }
                     // The grid layout is rebuilt only on the first frame, or when the channel
                     // count or channel order changes. Ordinary frames only re-render.
                     if (LastDisplayData.Data == null)
@@ -805,6 +808,10 @@ namespace ZalmeTo
             {
                 for (int i = 0; i < DsbCount; i++)
                 {
+                    if (SbArray[i].SourceIndexR < 0 || SbArray[i].SourceIndexG < 0 || SbArray[i].SourceIndexB < 0)
+                    {
+                        continue;
+                    }
                     byte* ByteArrayR = ByteArray + (SbArray[i].SourceIndexR) * Count;
                     byte* ByteArrayG = ByteArray + (SbArray[i].SourceIndexG) * Count;
                     byte* ByteArrayB = ByteArray + (SbArray[i].SourceIndexB) * Count;
