@@ -257,9 +257,10 @@ namespace ZalmeTo
         public void ForceMarkPoint(Point point)
         {
             // Each simulated right click toggles the lock, so two clicks leave IsLocked true as
-            // set here; the event also fires twice. Nothing changes if CurPixelCord is negative or
+            // set here; the event also fires twice. The event does not fire if the point is negative or
             // the view is not the master.
             IsLocked = true;
+            m_CurPixelCord = point;
             MPDisplayBox_MouseDown(this, new MouseEventArgs(MouseButtons.Right, 1, point.X, point.Y, 0));
             MPDisplayBox_MouseDown(this, new MouseEventArgs(MouseButtons.Right, 1, point.X, point.Y, 0));
         }
