@@ -333,6 +333,7 @@ namespace ZalmeTo {
             this.CancelButton.TabIndex = 6;
             this.CancelButton.Text = "Cancel";
             this.CancelButton.UseVisualStyleBackColor = true;
+            this.CancelButton.Click += new EventHandler(this.Cancel_Click);
             //
             // TitleLabel
             //
