@@ -101,6 +101,14 @@ namespace ZalmeTo {
                 MouseDoubleClick(this, e);
         }
 
+        /// <summary>
+        /// Applies the configured colours once the control is created, after form setup has set them.
+        /// </summary>
+        protected override void OnCreateControl() {
+            base.OnCreateControl();
+            MPRadioButton_CheckedChanged(null, null);
+        }
+
         #endregion
 
         #region --- 组件设计器生成的代码 ---
