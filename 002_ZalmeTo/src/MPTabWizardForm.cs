@@ -12,13 +12,13 @@ namespace ZalmeTo
         public MPTabWizardForm()
         {
             this.InitializeComponent();
-            this.ApplyLanguage();
+            this.ApplyBaseLanguage();
             // The wizard control drives these buttons itself, so Next and Back need no Click
             // handlers here; Cancel is wired in InitializeComponent.
             this.mpTabWizardControl.NextButton = this.WizardNextBtn;
             this.mpTabWizardControl.PreviousButton = this.WizardPrevBtn;
             this.mpTabWizardControl.LastButtontText = MPLanguage.Translate("Finish");
-            // The base title is captured here, after ApplyLanguage, and UpdateWizardFormTitle
+            // The base title is captured here, after ApplyBaseLanguage, and UpdateWizardFormTitle
             // passes it through MPLanguage.Translate again on every page change.
             this.SetWindowBaseTitle(this.Text);
         }
@@ -106,6 +106,11 @@ namespace ZalmeTo
         /// and the three buttons stay translated.
         /// </summary>
         public virtual void ApplyLanguage()
+        {
+            this.ApplyBaseLanguage();
+        }
+
+        private void ApplyBaseLanguage()
         {
             this._stepText = MPLanguage.Translate("Step");
             this.WizardCancelBtn.Text = MPLanguage.Translate("Cancel");
