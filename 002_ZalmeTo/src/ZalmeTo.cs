@@ -119,6 +119,10 @@ namespace ZalmeTo
 
         private void ResetRange()
         {
+            if (this.MaxValue != 0)
+            {
+                this.m_TotalIndex = (int)Math.Round((this.MaxValue - this.MinValue) / this.ValueIncrement) + 1;
+            }
             Tkb.Minimum = 1;
             Tkb.Maximum = this.TotalIndex;
             Tbx.MinValue = this.MinValue;
@@ -687,7 +691,7 @@ namespace ZalmeTo
             {
                 if (!IsExpandable(Prop))
                 {
-                    Text += Suffix + GetDisplayName(Prop) + " = " + Prop.GetValue(Target, null).ToString() + '\n';
+                    Text += Suffix + GetDisplayName(Prop) + " = " + Convert.ToString(Prop.GetValue(Target, null)) + '\n';
                 }
                 else
                 {
@@ -866,6 +870,10 @@ namespace ZalmeTo
                 {
                     ChildField.SetValue(TargetObject, ChildValueStr);
                 }
+                else if (ChildGeneralType == GeneralTypeEnum.ClassTypes)
+                {
+                    ChildField.SetValue(TargetObject, GetObjectFromXmlElement(ChildElement));
+                }
             }
             return TargetObject;
         }
@@ -958,7 +966,12 @@ namespace ZalmeTo
                 }
                 else
                 {
-                    AppendFieldXml(Field.GetValue(Target), CurElement, Doc);
+                    Object FieldValue = Field.GetValue(Target);
+                    if (FieldValue == null)
+                    {
+                        continue;
+                    }
+                    AppendFieldXml(FieldValue, CurElement, Doc);
                 }
                 ParentElement.AppendChild(CurElement);
             }
