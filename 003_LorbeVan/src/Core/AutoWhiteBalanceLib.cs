@@ -206,8 +206,10 @@ namespace LorbeVan.Core
                 // e is dereferenced whenever cancellation is detected, so a caller that passes a
                 // worker must also pass its DoWorkEventArgs.
                 e.Cancel = true;
-                // This return happens before the try, so a cancel at this point skips the restore
-                // in the finally block.
+                // This return happens before the try, so the old settings are restored here
+                // before returning.
+                oldSettings.LightSettings = balanceSettings.LightSettings;
+                SettingContextSwitchUtils.Restore(Device, false, oldSettings);
                 return false;
             }
 
