@@ -837,6 +837,7 @@ namespace LorbeVan
             // form closing.
             if (LoadDataPtr != IntPtr.Zero)
             {
+                if ((IntPtr)LastData.Data == LoadDataPtr) LastDataIsNull = true;
                 Utils.FreeBufferMemory(LoadDataPtr);
                 LoadDataPtr = IntPtr.Zero;
             }
