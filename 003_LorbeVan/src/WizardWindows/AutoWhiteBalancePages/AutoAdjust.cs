@@ -218,7 +218,7 @@ namespace LorbeVan.WizardWindows.AutoWhiteBalancePages
                             lock (AutoWhiteBalanceLib.taskRunningMut)
                             {
                                 _normalCancelFlag = true;
-                                mpLoadingControl1.Cancel();
+                                Invoke(new Action(() => mpLoadingControl1.Cancel()));
                             }
                             WizardForm.BeginInvoke(new Action(() =>
                                 {
