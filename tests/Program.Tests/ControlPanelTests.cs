@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -126,6 +128,52 @@ namespace Program.Tests
                 MainFrmHost.Until(() => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt")) > 0);
                 LogItemStruct[] log = MainFrmHost.Field<LogItemStruct[]>(diag, "LogData");
                 Assert.False(string.IsNullOrEmpty(log[0].Content));
+
+                // Past 200 entries a page is 20 rows, and the scroll bar still reaches the newest 20.
+                Func<int> count = () => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt"));
+                host.Do(() => MainFrmHost.Field<CheckBox>(diag, "AllDetailsCkb").Checked = MainFrmHost.Field<CheckBox>(diag, "InformationCkb").Checked = true);
+                MainFrmHost.Until(() => count() > 220);
+                host.Do(() =>
+                {
+                    MainFrmHost.Call(diag, "UIUpdateTmr_Tick", null, EventArgs.Empty);
+                    var scroll = MainFrmHost.Field<ScrollBar>(diag, "DgvScb");
+                    Assert.Equal(MainFrmHost.Field<int>(diag, "ValidDataCnt") - 20, scroll.Maximum - scroll.LargeChange + 1);
+                });
+
+                // The report gives each entry a line of its own.
+                string report = Path.Combine(Path.GetTempPath(), "Hdc_" + Guid.NewGuid().ToString("N") + ".log");
+                host.Start(() => MainFrmHost.Call(diag, "ExportDiagReportBtn_Click", null, EventArgs.Empty));
+                host.AnswerFileDialog(report);
+                Assert.Equal("Diagnostics report exported.", host.CloseMessageBox());
+                string[] entries = File.ReadAllLines(report).SkipWhile(line => line != "Log Data:").Where(line => line.Contains("\t")).ToArray();
+                File.Delete(report);
+                Assert.True(entries.Length > 200);
+                Assert.All(entries, line => Assert.Equal(5, line.Count(c => c == '\t')));
+
+                // A buffer that has wrapped and then grows keeps its entries oldest first and goes on after them.
+                host.Do(() => Panel<CheckBox>(host, "HoldCkb").Checked = true);
+                Utils.WaitUntilStandBy(host.Device, 100);
+                Func<int> next = () => host.Do(() => MainFrmHost.Field<int>(diag, "InfoIdx"));
+                // Gives the number of the next entry at the time of the change.
+                Func<string, int> size = text => host.Do(() =>
+                {
+                    MainFrmHost.Field<TextBox>(diag, "BufferSizeTb").Text = text;
+                    MainFrmHost.Call(diag, "ConfirmSizeBtn_Click", null, EventArgs.Empty);
+                    return MainFrmHost.Field<int>(diag, "InfoIdx");
+                });
+                int first = size("3");
+                host.Do(() => Panel<Button>(host, "TriggerBtn").PerformClick());
+                MainFrmHost.Until(() => next() > first + 3);
+                int grown = size("50");
+                host.Do(() => Panel<Button>(host, "TriggerBtn").PerformClick());
+                MainFrmHost.Until(() => count() > 3);
+                host.Do(() =>
+                {
+                    log = MainFrmHost.Field<LogItemStruct[]>(diag, "LogData");
+                    Assert.Equal(grown - 3, log[0].Index);
+                    for (int i = 1; i < MainFrmHost.Field<int>(diag, "ValidDataCnt"); i++)
+                        Assert.Equal(log[i - 1].Index + 1, log[i].Index);
+                });
             }
         }
     }

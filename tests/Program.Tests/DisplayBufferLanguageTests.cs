@@ -64,6 +64,7 @@ namespace Program.Tests
                 var delete = MainFrmHost.Field<Button>(item, "DeleteBtn");
                 host.Do(() => { delete.Focus(); delete.PerformClick(); });
                 Assert.Empty(buffer.DataItemList);
+                Assert.True(item.IsDisposed);
                 Assert.Equal(0, host.Do(() => MainFrmHost.Field<Control>(buffer, "DataItemPnl").Controls.Count));
                 // The focus has left the removed item for a control of the form, so the form's keys reach MainFrm.
                 Assert.True(host.Do(() => !item.ContainsFocus && host.Form.ContainsFocus));

@@ -74,6 +74,15 @@ namespace Program.Tests
                     shown = MainFrmHost.Field<ManagedDataFrameStruct>(display, "CurData");
                 }
                 Assert.Equal(saved.FrameInfo.DataInfo.TSN.SN, shown.FrameInfo.DataInfo.TSN.SN);
+
+                // A later load that fails frees the loaded frame, so Save Data has none left to save.
+                string bad = Path.Combine(dir, "Bad.mphdcdat");
+                File.WriteAllBytes(bad, new byte[8]);
+                host.Start(() => MainFrmHost.Call(host.Form, "LoadDataMnt_Click", null, EventArgs.Empty));
+                host.AnswerFileDialog(bad);
+                Assert.Equal("Data import failed", host.CloseMessageBox());
+                host.Start(() => MainFrmHost.Call(host.Form, "SaveDataMnt_Click", null, EventArgs.Empty));
+                Assert.Equal("No data can be saved", host.CloseMessageBox());
             }
         }
 
