@@ -63,7 +63,7 @@ enum {
     CONTENT_NORMAL_X_PLUS_Y = 26, CONTENT_NORMAL_X2_PLUS_Y2 = 27, CONTENT_REFLECTANCE = 28,
     CONTENT_MIN = 35, CONTENT_MAX = 36, CONTENT_DIFF = 37, CONTENT_MEDIAN = 38, CONTENT_NORMALIZED = 39
 };
-/* LogImportanceType, LogTypeType and LogTittleType of 002_ZalmeTo/src/Defines.cs */
+/* LogImportanceType, LogTypeType and LogTittleType of ZalmeTo/src/Defines.cs */
 enum { LOG_SYSTEM = 0, LOG_OPERATION = 1, LOG_DETAIL = 2 };
 enum { LOG_INFO = 0, LOG_NOTICE = 1, LOG_SUCCESS = 2, LOG_FAILURE = 3 };
 enum {
