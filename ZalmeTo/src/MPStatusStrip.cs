@@ -158,9 +158,10 @@ namespace ZalmeTo {
                             uint InitStateTemp = HeadPack.DebugInfo.InitStates;
                             Boolean InitErrorFlag = false;
 
-                            // The low byte holds a stage code, 1 during init and 2 in normal mode,
-                            // and the upper 24 bits hold one flag per check; in normal mode bits 9
-                            // and 10 of those upper bits are forced set and so ignored.
+                            // The low byte holds a stage code, 1 once init is done and 2 in sleep, as
+                            // the diagnostics module reads it, and the upper 24 bits hold one flag per
+                            // check; in sleep bits 9 and 10 of those upper bits are forced set and so
+                            // ignored.
                             InitErrorFlag = 
                                  (((InitStateTemp & 0xFF) == 1) && ((InitStateTemp >> 8) != 0xFFFFFF))  // Init error
                               || (((InitStateTemp & 0xFF) == 2) && ((((InitStateTemp >> 8) | 0x600) != 0xFFFFFF)));  // Error in NORMAL
