@@ -37,7 +37,7 @@ namespace ZalmeTo
                 Margin = new Padding(10, 3, 10, 3),
                 Name = name,
                 Padding = new Padding(10, 0, 10, 0),
-                Size = new Size(0x5b, 0x1f),
+                Size = new Size(91, 31),
                 TabIndex = 3,
                 Text = text,
                 UseVisualStyleBackColor = true
@@ -63,17 +63,17 @@ namespace ZalmeTo
         /// </summary>
         public void AddPage<T>(MPTabWizardPage<T> page, T wizardForm) where T: MPTabWizardForm
         {
-            TabPage page2 = new TabPage {
+            TabPage tabPage = new TabPage {
                 Text = page.PageTitle
             };
-            Panel panel1 = new Panel();
-            page2.Controls.Add(panel1);
-            panel1.Dock = DockStyle.Fill;
+            Panel pagePanel = new Panel();
+            tabPage.Controls.Add(pagePanel);
+            pagePanel.Dock = DockStyle.Fill;
             page.Dock = DockStyle.Fill;
             page.WizardForm = wizardForm;
-            page.Parent = panel1;
-            this.mpTabWizardControl.TabPages.Add(page2);
-            page.TabPage = page2;
+            page.Parent = pagePanel;
+            this.mpTabWizardControl.TabPages.Add(tabPage);
+            page.TabPage = tabPage;
             // page.TabPage must be set before these calls, because they are keyed by that tab
             // page.
             this.mpTabWizardControl.PageMoveIn(page.TabPage, new Action<bool>(page.MoveIn));
@@ -86,17 +86,17 @@ namespace ZalmeTo
         /// </summary>
         public void AddPagePure<T>(MPTabWizardPage<T> page, T wizardForm) where T: MPTabWizardForm
         {
-            TabPage page2 = new TabPage {
+            TabPage tabPage = new TabPage {
                 Text = page.PageTitle
             };
-            Panel panel1 = new Panel();
-            page2.Controls.Add(panel1);
-            panel1.Dock = DockStyle.Fill;
+            Panel pagePanel = new Panel();
+            tabPage.Controls.Add(pagePanel);
+            pagePanel.Dock = DockStyle.Fill;
             page.Dock = DockStyle.Fill;
             page.WizardForm = wizardForm;
-            page.Parent = panel1;
-            this.mpTabWizardControl.TabPages.Add(page2);
-            page.TabPage = page2;
+            page.Parent = pagePanel;
+            this.mpTabWizardControl.TabPages.Add(tabPage);
+            page.TabPage = tabPage;
             this.mpTabWizardControl.PageMoveIn(page.TabPage, new Action<bool>(page.MoveIn));
             this.mpTabWizardControl.PageMoveOut(page.TabPage, new Action<bool>(page.MoveOut));
         }
@@ -149,33 +149,33 @@ namespace ZalmeTo
             this.tableLayoutPanel1.Controls.Add(this.panel1, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.panel2, 0, 0);
             this.tableLayoutPanel1.Dock = DockStyle.Fill;
-            this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0x22);
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 34);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Padding = new Padding(0x19, 20, 0x19, 20);
+            this.tableLayoutPanel1.Padding = new Padding(25, 20, 25, 20);
             this.tableLayoutPanel1.RowCount = 3;
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle());
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Percent, 100f));
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Absolute, 46f));
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(0x4a0, 0x2cb);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1184, 715);
             this.tableLayoutPanel1.TabIndex = 0;
             this.btnFlowLayoutPanel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.btnFlowLayoutPanel.Controls.Add(this.WizardCancelBtn);
             this.btnFlowLayoutPanel.Controls.Add(this.WizardNextBtn);
             this.btnFlowLayoutPanel.Controls.Add(this.WizardPrevBtn);
             this.btnFlowLayoutPanel.FlowDirection = FlowDirection.RightToLeft;
-            this.btnFlowLayoutPanel.Location = new System.Drawing.Point(0x1c, 0x28c);
+            this.btnFlowLayoutPanel.Location = new System.Drawing.Point(28, 652);
             this.btnFlowLayoutPanel.Name = "btnFlowLayoutPanel";
-            this.btnFlowLayoutPanel.Size = new System.Drawing.Size(0x468, 40);
+            this.btnFlowLayoutPanel.Size = new System.Drawing.Size(1128, 40);
             this.btnFlowLayoutPanel.TabIndex = 1;
             this.WizardCancelBtn.AutoSize = true;
             this.WizardCancelBtn.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.WizardCancelBtn.Dock = DockStyle.Fill;
             this.WizardCancelBtn.Font = new System.Drawing.Font("微软雅黑", 12f);
-            this.WizardCancelBtn.Location = new System.Drawing.Point(0x3fb, 3);
+            this.WizardCancelBtn.Location = new System.Drawing.Point(1019, 3);
             this.WizardCancelBtn.Margin = new Padding(10, 3, 10, 3);
             this.WizardCancelBtn.Name = "WizardCancelBtn";
             this.WizardCancelBtn.Padding = new Padding(10, 0, 10, 0);
-            this.WizardCancelBtn.Size = new System.Drawing.Size(0x5b, 0x1f);
+            this.WizardCancelBtn.Size = new System.Drawing.Size(91, 31);
             this.WizardCancelBtn.TabIndex = 3;
             this.WizardCancelBtn.Text = "Cancel";
             this.WizardCancelBtn.UseVisualStyleBackColor = true;
@@ -184,33 +184,33 @@ namespace ZalmeTo
             this.WizardNextBtn.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.WizardNextBtn.Dock = DockStyle.Fill;
             this.WizardNextBtn.Font = new System.Drawing.Font("微软雅黑", 12f);
-            this.WizardNextBtn.Location = new System.Drawing.Point(0x3a3, 3);
+            this.WizardNextBtn.Location = new System.Drawing.Point(931, 3);
             this.WizardNextBtn.Margin = new Padding(10, 3, 10, 3);
             this.WizardNextBtn.Name = "WizardNextBtn";
             this.WizardNextBtn.Padding = new Padding(10, 0, 10, 0);
-            this.WizardNextBtn.Size = new System.Drawing.Size(0x4c, 0x1f);
+            this.WizardNextBtn.Size = new System.Drawing.Size(76, 31);
             this.WizardNextBtn.TabIndex = 1;
             this.WizardNextBtn.Text = "Next";
             this.WizardNextBtn.UseVisualStyleBackColor = true;
             this.WizardPrevBtn.AutoSize = true;
             this.WizardPrevBtn.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.WizardPrevBtn.Dock = DockStyle.Fill;
-            this.WizardPrevBtn.Font = new System.Drawing.Font("微软雅黑", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
-            this.WizardPrevBtn.Location = new System.Drawing.Point(0x343, 3);
+            this.WizardPrevBtn.Font = new System.Drawing.Font("微软雅黑", 12f, FontStyle.Regular, GraphicsUnit.Point, 134);
+            this.WizardPrevBtn.Location = new System.Drawing.Point(835, 3);
             this.WizardPrevBtn.Margin = new Padding(10, 3, 10, 3);
             this.WizardPrevBtn.Name = "WizardPrevBtn";
             this.WizardPrevBtn.Padding = new Padding(10, 0, 10, 0);
-            this.WizardPrevBtn.Size = new System.Drawing.Size(0x4c, 0x1f);
+            this.WizardPrevBtn.Size = new System.Drawing.Size(76, 31);
             this.WizardPrevBtn.TabIndex = 2;
             this.WizardPrevBtn.Text = "Back";
             this.WizardPrevBtn.UseVisualStyleBackColor = true;
             this.panel1.Controls.Add(this.mpTabWizardControl);
             this.panel1.Dock = DockStyle.Fill;
-            this.panel1.Location = new System.Drawing.Point(0x1c, 0x3f);
-            this.panel1.Margin = new Padding(3, 10, 3, 0x10);
+            this.panel1.Location = new System.Drawing.Point(28, 63);
+            this.panel1.Margin = new Padding(3, 10, 3, 16);
             this.panel1.Name = "panel1";
             this.panel1.Padding = new Padding(15, 0, 15, 0);
-            this.panel1.Size = new System.Drawing.Size(0x468, 0x23a);
+            this.panel1.Size = new System.Drawing.Size(1128, 570);
             this.panel1.TabIndex = 4;
             this.mpTabWizardControl.Alignment = TabAlignment.Left;
             this.mpTabWizardControl.Dock = DockStyle.Fill;
@@ -223,7 +223,7 @@ namespace ZalmeTo
             this.mpTabWizardControl.PrevButtonText = "Back";
             this.mpTabWizardControl.PreviousButton = null;
             this.mpTabWizardControl.SelectedIndex = 0;
-            this.mpTabWizardControl.Size = new System.Drawing.Size(0x44a, 0x23a);
+            this.mpTabWizardControl.Size = new System.Drawing.Size(1098, 570);
             this.mpTabWizardControl.TabIndex = 1;
             this.mpTabWizardControl.Text = null;
             this.mpTabWizardControl.PageChanged += new EventHandler(this.Wizard_PageChanged);
@@ -232,21 +232,21 @@ namespace ZalmeTo
             this.panel2.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.panel2.Controls.Add(this.WizardTitleLbl);
             this.panel2.Dock = DockStyle.Fill;
-            this.panel2.Location = new System.Drawing.Point(0x1c, 0x17);
+            this.panel2.Location = new System.Drawing.Point(28, 23);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(0x468, 0x1b);
+            this.panel2.Size = new System.Drawing.Size(1128, 27);
             this.panel2.TabIndex = 5;
             this.WizardTitleLbl.AutoSize = true;
             this.WizardTitleLbl.Dock = DockStyle.Fill;
             this.WizardTitleLbl.Font = new System.Drawing.Font("微软雅黑", 15f);
             this.WizardTitleLbl.Location = new System.Drawing.Point(0, 0);
             this.WizardTitleLbl.Name = "WizardTitleLbl";
-            this.WizardTitleLbl.Size = new System.Drawing.Size(0x45, 0x1b);
+            this.WizardTitleLbl.Size = new System.Drawing.Size(69, 27);
             this.WizardTitleLbl.TabIndex = 0;
             this.WizardTitleLbl.Text = "label1";
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new System.Drawing.Size(0x4a0, 0x2ed);
+            base.ClientSize = new System.Drawing.Size(1184, 749);
             base.ControlBox = false;
             base.Controls.Add(this.tableLayoutPanel1);
             this.DoubleBuffered = true;
