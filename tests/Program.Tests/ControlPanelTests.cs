@@ -124,13 +124,13 @@ namespace Program.Tests
                 Assert.Equal(host.Device.CurrentDeviceInfo.DeviceSerialNumber, info.DeviceInfo.DeviceSerialNumber);
                 Assert.StartsWith("Version = ", host.Do(() => MainFrmHost.Field<Label>(diag, "PhyInfoLbl").Text));
 
+                Func<int> count = () => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt"));
                 host.Do(() => Panel<Button>(host, "TriggerBtn").PerformClick());
-                MainFrmHost.Until(() => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt")) > 0);
+                MainFrmHost.Until(() => count() > 0);
                 LogItemStruct[] log = MainFrmHost.Field<LogItemStruct[]>(diag, "LogData");
                 Assert.False(string.IsNullOrEmpty(log[0].Content));
 
                 // Past 200 entries a page is 20 rows, and the scroll bar still reaches the newest 20.
-                Func<int> count = () => host.Do(() => MainFrmHost.Field<int>(diag, "ValidDataCnt"));
                 host.Do(() => MainFrmHost.Field<CheckBox>(diag, "AllDetailsCkb").Checked = MainFrmHost.Field<CheckBox>(diag, "InformationCkb").Checked = true);
                 MainFrmHost.Until(() => count() > 220);
                 host.Do(() =>
