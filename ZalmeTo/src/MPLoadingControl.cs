@@ -195,7 +195,8 @@ namespace ZalmeTo {
                 else
                     funcResult = null;
             } catch {
-                funcResult = null;
+                // A failed task leaves its exception, so TaskFinished handlers can tell it apart.
+                funcResult = e.Error;
             }
             OnTaskFinished();
         }

@@ -127,8 +127,8 @@ namespace ZalmeTo
                 var exception = e.Error.GetType().Name;
             }
 
-            // Reading e.Result throws when the task failed, so a failed run leaves funcResult
-            // null, the same as a cancelled one.
+            // Reading e.Result throws when the task failed, so a failed run leaves its exception
+            // in funcResult, and a cancelled one leaves null.
             try
             {
                 if (e.Cancelled == false)
@@ -142,7 +142,7 @@ namespace ZalmeTo
             }
             catch
             {
-                funcResult = null;
+                funcResult = e.Error;
             }
 
 

@@ -2146,17 +2146,17 @@ EXPORT int32_t BraveRio_DefectPixelList_Size(void *List)
     return l ? l->Size : -1;
 }
 
-/* Empty and Full: the wrapper reads any non-negative result as true, so "no" is -1. */
+/* Empty and Full: 1 for yes, 0 for no, -1 when there is no list. */
 EXPORT int32_t BraveRio_DefectPixelList_Empty(void *List)
 {
     DefectPixelList *l = (DefectPixelList *)List;
-    return l && l->Size == 0 ? 1 : -1;
+    return l ? l->Size == 0 : -1;
 }
 
 EXPORT int32_t BraveRio_DefectPixelList_Full(void *List)
 {
     DefectPixelList *l = (DefectPixelList *)List;
-    return l && l->Size >= DEFECT_LIST_MAX ? 1 : -1;
+    return l ? l->Size >= DEFECT_LIST_MAX : -1;
 }
 
 EXPORT void *BraveRio_DefectPixelList_At(void *List, int32_t Index)

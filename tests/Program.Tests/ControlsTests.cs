@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using ZalmeTo;
@@ -62,6 +65,33 @@ namespace Program.Tests
             item.Value = -5;
             Assert.Equal(0, item.Value);
             Assert.Equal(2, changes);
+        }
+
+        // The wizards' tasks run on both loading controls; one that throws still ends the run, and
+        // TaskFinished finds its exception in funcResult.
+        [Fact]
+        public void LoadingControlsHandAFailedTasksExceptionToTaskFinished()
+        {
+            var failure = new InvalidOperationException("task failed");
+            DoWorkEventHandler task = (s, e) => throw failure;
+            var control = new MPLoadingControl { TaskHandler = task };
+            var control2 = new MPLoadingControl2 { TaskHandler = task };
+            int finished = 0;
+            control.TaskFinished += (s, e) => Interlocked.Increment(ref finished);
+            control2.TaskFinished += (s, e) => Interlocked.Increment(ref finished);
+            // The ends are reported on pool threads: Mono's WinForms context may post them to an
+            // earlier test's UI thread.
+            SynchronizationContext previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                control.Run();
+                control2.Run();
+            }
+            finally { SynchronizationContext.SetSynchronizationContext(previous); }
+            MainFrmHost.Until(() => finished == 2, 10000);
+            Assert.Same(failure, control.funcResult);
+            Assert.Same(failure, control2.funcResult);
         }
 
         [Fact]

@@ -88,6 +88,7 @@ namespace Program.Tests
                     MainFrmHost.Until(() => detected.IsCompleted, 10000);
                     var found = MainFrmHost.Field<DefectPixelList>(tool, "defectPixels");
                     Assert.NotEmpty(found);
+                    Assert.False(found.IsEmpty || found.IsFull);
                     // The device is back to its live frames, where every pixel found is a stuck one.
                     host.NextFrame();
                     ManagedDataFrameStruct before = host.NextFrame();
@@ -115,6 +116,7 @@ namespace Program.Tests
                     Assert.Subset(found.ToList().ToHashSet(), planted.ToHashSet());
                     // The code behind Save List and Load List, with the file the dialogs would give.
                     Calib.SaveDefectPixelList(file, found);
+                    Assert.True(loaded.IsEmpty);
                     Calib.LoadDefectPixelList(file, loaded);
                     Assert.Equal(found.ToList(), loaded.ToList());
                 }

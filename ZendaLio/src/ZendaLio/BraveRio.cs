@@ -268,8 +268,9 @@ namespace ZendaLio
         /// </summary>
         ~BraveRio()
         {
-            // delete instances
-            BraveRio_Delete(m_SizectorS_Instance);
+            // delete instances; none was created when the constructor threw
+            if (m_SizectorS_Instance != IntPtr.Zero)
+                BraveRio_Delete(m_SizectorS_Instance);
 
         }
     }

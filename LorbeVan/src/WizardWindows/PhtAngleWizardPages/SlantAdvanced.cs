@@ -42,8 +42,8 @@ namespace LorbeVan.WizardWindows.PhtAngleWizardPages
 
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
-                // This runs in the same background task as the first snap, so the context is set
-                // before any capture.
+                // The context is set on the device before the first snap starts its capture task,
+                // so it is in place before any capture.
                 PhtLightAdjustmentLib.SetTaskContext(WizardForm.Device, out SettingsStructType oldSettings, out SettingsStructType newSettings);
                 SlantSnapBtn_Click(this, new EventArgs());
             });

@@ -534,26 +534,26 @@ namespace ZendaLio.Internal
         }
 
         /// <summary>
-        /// This returns true whenever the native result is zero or positive, not only when it
-        /// equals one specific value.
+        /// The native result is positive for an empty list, 0 for one that holds pixels and
+        /// negative on error.
         /// </summary>
         internal static bool BraveRio_DefectPixelList_Empty(IntPtr list)
         {
             int result = Environment.Is64BitProcess
                 ? BraveRio_DefectPixelList_Empty_x64(list)
                 : BraveRio_DefectPixelList_Empty_x86(list);
-            return IsSuccess(result);
+            return result > 0;
         }
 
         /// <summary>
-        /// Same mapping as Empty: any non-negative native result yields true.
+        /// Same mapping as Empty: only a positive native result yields true.
         /// </summary>
         internal static bool BraveRio_DefectPixelList_Full(IntPtr list)
         {
             int result = Environment.Is64BitProcess
                 ? BraveRio_DefectPixelList_Full_x64(list)
                 : BraveRio_DefectPixelList_Full_x86(list);
-            return IsSuccess(result);
+            return result > 0;
         }
 
         /// <summary>
